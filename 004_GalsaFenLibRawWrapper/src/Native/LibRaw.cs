@@ -1,0 +1,54 @@
+namespace GalsaFen.LibRawWrapper.Native
+{
+	public enum ThumbnailFormat : int
+	{
+		LIBRAW_THUMBNAIL_UNKNOWN,
+		LIBRAW_THUMBNAIL_JPEG,
+		LIBRAW_THUMBNAIL_BITMAP,
+		LIBRAW_THUMBNAIL_LAST
+	}
+
+	/// <summary>
+	/// Inflates16TRaws is 0x3, so it shares its bits with the two flags above. Testing it with
+	/// HasFlag also matches values holding those bits.
+	/// </summary>
+	public enum DecoderFlags
+	{
+		None = 0x0,
+		NeedsHighspeedObject = 0x1,
+		UsesRawData = 0x2,
+		Inflates16TRaws = 0x3,
+		DecodeToRaw = 0x20000000,
+		AdjustMaximumThread = 0x40000000
+	}
+
+	/// <summary>
+	/// Stage values are bit positions with the low 16 bits clear. LIBRAW_PROGRESS_THUMB_LOAD breaks
+	/// the otherwise rising sequence.
+	/// </summary>
+	public enum Progress
+	{
+		LIBRAW_PROGRESS_START = 0,
+		LIBRAW_PROGRESS_OPEN = 131072,
+		LIBRAW_PROGRESS_IDENTIFY = 262144,
+		LIBRAW_PROGRESS_SIZE_ADJUST = 393216,
+		LIBRAW_PROGRESS_LOAD_RAW = 524288,
+		LIBRAW_PROGRESS_RAW2_IMAGE = 655360,
+		LIBRAW_PROGRESS_REMOVE_ZEROES = 786432,
+		LIBRAW_PROGRESS_BAD_PIXELS = 917504,
+		LIBRAW_PROGRESS_DARK_FRAME = 1048576,
+		LIBRAW_PROGRESS_FOVEON_INTERPOLATE = 1179648,
+		LIBRAW_PROGRESS_SCALE_COLORS = 1245184,
+		LIBRAW_PROGRESS_PRE_INTERPOLATE = 1376256,
+		LIBRAW_PROGRESS_INTERPOLATE = 1507328,
+		LIBRAW_PROGRESS_MIX_GREEN = 1638400,
+		LIBRAW_PROGRESS_MEDIAN_FILTER = 1703936,
+		LIBRAW_PROGRESS_HIGHLIGHTS = 1835008,
+		LIBRAW_PROGRESS_FUJI_ROTATE = 1966080,
+		LIBRAW_PROGRESS_FLIP = 2031616,
+		LIBRAW_PROGRESS_APPLY_PROFILE = 2097152,
+		LIBRAW_PROGRESS_CONVERT_RGB = 2228224,
+		LIBRAW_PROGRESS_STRETCH = 2359296,
+		LIBRAW_PROGRESS_THUMB_LOAD = 23068672
+	}
+}

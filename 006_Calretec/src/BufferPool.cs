@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using System.ServiceModel.Channels;
+
+internal sealed partial class BufferPool
+{
+    private static BufferManager manager;
+
+    /// <summary>
+    /// One size map is keyed by name and the other by pointer, so a block can be found either way.
+    /// </summary>
+    private static Dictionary<string, int> sizesByName = new Dictionary<string, int>();
+
+    private static Dictionary<nint, int> sizesByPointer = new Dictionary<nint, int>();
+}

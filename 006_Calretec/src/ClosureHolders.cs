@@ -1,0 +1,6 @@
+/// <summary>
+/// Static and empty, so it holds no members to call.
+/// </summary>
+internal static class ClosureHolders
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Static with no members, so nothing here can be called.
+/// </summary>
+internal static class Stages
+{
+}
