@@ -4,7 +4,6 @@ using uFile = System.IO.File;
 using uFileInfo = System.IO.FileInfo;
 using uDirectoryInfo = System.IO.DirectoryInfo;
 using uPath = System.IO.Path;
-using Directory = Calretec.Platform.Win.Directory;
 using uDirectory = System.IO.Directory;
 using uSearchOption = System.IO.SearchOption;
 

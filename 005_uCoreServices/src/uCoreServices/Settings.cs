@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using uCoreServices.AppSettings.ViewDetail;
-using uCoreServices.AppSettings.ViewThumbnails;
 using uCoreServices.Logger;
-using uPhoto.Core.AppSetting.ProjectSetting;
 
 namespace uCoreServices
 {

@@ -161,6 +161,9 @@ namespace uPhoto
             return _get(key);
         }
 
+        public static string jg(string text, string key) { return _get(key, text); }
+        public static string Translate(string key, string text) { return _get(key, text); }
+        public static string GetLocalizedString(string key, string text) { return _get(key, text); }
 
 
         /// <summary>
@@ -301,6 +304,14 @@ namespace uPhoto
 
 
 
+        }
+
+        public class CalretecUpdate
+        {
+            public static string Calretec_server_is_not_accessible_at_the_moment { get { return _get("CalretecUpdate.Calretec_server_is_not_accessible_at_the_moment", "Calretec server is not accessible at the moment"); } }
+            public static string New_version_of_Calretec_is_released { get { return _get("CalretecUpdate.New_version_of_Calretec_is_released", "New version of Calretec is released"); } }
+            public static string The_latest_version_of_Calretec_is_installed_already { get { return _get("CalretecUpdate.The_latest_version_of_Calretec_is_installed_already", "The latest version of Calretec is installed already"); } }
+            public static string Update_package_was_not_downloaded_with_success { get { return _get("CalretecUpdate.Update_package_was_not_downloaded_with_success", "Update package was not downloaded with success"); } }
         }
 
 

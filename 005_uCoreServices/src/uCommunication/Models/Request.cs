@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
-using uCommunication.Constants;
 using ProtoBuf;
-using uCommunication.Exceptions;
 using uCommunication.Models;
 using uCoreServices.AppSettings;
-using uStorage.AppSettings;
-using uCommunication.Enums;
 
 namespace uCommunication.Models
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using uStorage.AppSettings;
 using System.IO;
 
 namespace uCoreServices.AppSettings

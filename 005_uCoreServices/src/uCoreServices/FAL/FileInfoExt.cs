@@ -1,5 +1,4 @@
 using System.IO;
-using Microsoft.WindowsAPICodePack.Shell;
 
 namespace uCoreServices.FAL
 {
