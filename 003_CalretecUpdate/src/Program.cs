@@ -58,7 +58,15 @@ namespace CalretecUpdate
             while (isRunning) {
                 isRunning= false;
                 foreach (Process p in Process.GetProcesses()) {
-                    if (p.ProcessName.ToLower() == "calretec") {
+                    string name = p.ProcessName;
+                    // Under Mono every managed program is named after the runtime ("mono-sgen"); its
+                    // own name is that of the first .exe in its command line.
+                    try {
+                        if (name.StartsWith("mono")) {
+                            name = Path.GetFileNameWithoutExtension(Array.Find(File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0'), a => a.EndsWith(".exe")) ?? name);
+                        }
+                    } catch (IOException) { }
+                    if (name.ToLower() == "calretec") {
                         isRunning = true;
                     }
                 }                
