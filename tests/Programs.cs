@@ -19,5 +19,18 @@ namespace Calretec.Tests
             };
             return Process.Start(info);
         }
+
+        // Under Mono every managed program is named "mono-sgen"; its command line names it.
+        public static string CommandLine(Process p)
+        {
+            try
+            {
+                return File.ReadAllText("/proc/" + p.Id + "/cmdline").Replace('\0', ' ');
+            }
+            catch (IOException)
+            {
+                return "";
+            }
+        }
     }
 }

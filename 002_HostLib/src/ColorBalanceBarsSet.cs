@@ -120,9 +120,9 @@ public sealed class ColorBalanceBarsSet : BarsSet
         // 
         // rulerBar1
         // 
-        rulerBar1.FillColor = System.Drawing.Color.Empty;
-        rulerBar1.GradientStartColor = System.Drawing.Color.FromArgb(58, 58, 58);
-        rulerBar1.GradientEndColor = System.Drawing.Color.FromArgb(58, 58, 58);
+        rulerBar1.FillColor(System.Drawing.Color.Empty);
+        rulerBar1.GradientStartColor(System.Drawing.Color.FromArgb(58, 58, 58));
+        rulerBar1.GradientEndColor(System.Drawing.Color.FromArgb(58, 58, 58));
         rulerBar1.Location = new System.Drawing.Point(18, 42);
         rulerBar1.SetSelected(false);
         rulerBar1.Name = "rulerBar1";
@@ -132,9 +132,9 @@ public sealed class ColorBalanceBarsSet : BarsSet
         // 
         // rulerBar2
         // 
-        rulerBar2.FillColor = System.Drawing.Color.Empty;
-        rulerBar2.GradientStartColor = System.Drawing.Color.FromArgb(58, 58, 58);
-        rulerBar2.GradientEndColor = System.Drawing.Color.FromArgb(58, 58, 58);
+        rulerBar2.FillColor(System.Drawing.Color.Empty);
+        rulerBar2.GradientStartColor(System.Drawing.Color.FromArgb(58, 58, 58));
+        rulerBar2.GradientEndColor(System.Drawing.Color.FromArgb(58, 58, 58));
         rulerBar2.Location = new System.Drawing.Point(18, 71);
         rulerBar2.SetSelected(false);
         rulerBar2.Name = "rulerBar2";
@@ -144,9 +144,9 @@ public sealed class ColorBalanceBarsSet : BarsSet
         // 
         // rulerBar3
         // 
-        rulerBar3.FillColor = System.Drawing.Color.Empty;
-        rulerBar3.GradientStartColor = System.Drawing.Color.FromArgb(58, 58, 58);
-        rulerBar3.GradientEndColor = System.Drawing.Color.FromArgb(58, 58, 58);
+        rulerBar3.FillColor(System.Drawing.Color.Empty);
+        rulerBar3.GradientStartColor(System.Drawing.Color.FromArgb(58, 58, 58));
+        rulerBar3.GradientEndColor(System.Drawing.Color.FromArgb(58, 58, 58));
         rulerBar3.Location = new System.Drawing.Point(18, 100);
         rulerBar3.SetSelected(false);
         rulerBar3.Name = "rulerBar3";

@@ -92,9 +92,9 @@ public sealed class CurveBarsSet : BarsSet
         // 
         // rulerBar1
         // 
-        rulerBar1.FillColor = System.Drawing.Color.Empty;
-        rulerBar1.GradientStartColor = System.Drawing.Color.FromArgb(60, 81, 90);
-        rulerBar1.GradientEndColor = System.Drawing.Color.FromArgb(92, 82, 39);
+        rulerBar1.FillColor(System.Drawing.Color.Empty);
+        rulerBar1.GradientStartColor(System.Drawing.Color.FromArgb(60, 81, 90));
+        rulerBar1.GradientEndColor(System.Drawing.Color.FromArgb(92, 82, 39));
         rulerBar1.Location = new System.Drawing.Point(23, 37);
         rulerBar1.SetSelected(false);
         rulerBar1.Name = "rulerBar1";
@@ -104,9 +104,9 @@ public sealed class CurveBarsSet : BarsSet
         // 
         // rulerBar2
         // 
-        rulerBar2.FillColor = System.Drawing.Color.Empty;
-        rulerBar2.GradientStartColor = System.Drawing.Color.FromArgb(54, 87, 55);
-        rulerBar2.GradientEndColor = System.Drawing.Color.FromArgb(90, 37, 93);
+        rulerBar2.FillColor(System.Drawing.Color.Empty);
+        rulerBar2.GradientStartColor(System.Drawing.Color.FromArgb(54, 87, 55));
+        rulerBar2.GradientEndColor(System.Drawing.Color.FromArgb(90, 37, 93));
         rulerBar2.Location = new System.Drawing.Point(23, 76);
         rulerBar2.SetSelected(false);
         rulerBar2.Name = "rulerBar2";

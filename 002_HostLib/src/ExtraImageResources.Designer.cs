@@ -7,7 +7,7 @@
 // with the /str option, or rebuild your VS project.
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
-internal sealed class ExtraImageResources {
+internal sealed class ImageResources {
     
     private static global::System.Resources.ResourceManager resourceMan;
     
@@ -18,7 +18,7 @@ internal sealed class ExtraImageResources {
     /// </summary>
     internal static global::System.Resources.ResourceManager ResourceManager() {
         if (object.ReferenceEquals(resourceMan, null)) {
-            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(StringDecoder.coc(-2058432471), typeof(ExtraImageResources).Assembly);
+            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(StringDecoder.coc(-2058432471), typeof(ImageResources).Assembly);
             resourceMan = temp;
         }
         return resourceMan;
@@ -39,37 +39,37 @@ internal sealed class ExtraImageResources {
         resourceCulture = culture;
     }
     
-    internal static System.Drawing.Bitmap GetBitmap01() {
+    internal static System.Drawing.Bitmap GetBitmap1() {
         object obj = ResourceManager().GetObject(StringDecoder.coc(-2058432489), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
-    internal static System.Drawing.Bitmap GetBitmap02() {
+    internal static System.Drawing.Bitmap GetBitmap2() {
         object obj = ResourceManager().GetObject(StringDecoder.coc(-2058432019), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
-    internal static System.Drawing.Bitmap GetBitmap03() {
+    internal static System.Drawing.Bitmap GetBitmap3() {
         object obj = ResourceManager().GetObject(StringDecoder.coc(-2058432061), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
-    internal static System.Drawing.Bitmap GetBitmap04() {
+    internal static System.Drawing.Bitmap GetBitmap4() {
         object obj = ResourceManager().GetObject(StringDecoder.coc(-2058432036), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
-    internal static System.Drawing.Bitmap GetBitmap05() {
+    internal static System.Drawing.Bitmap GetBitmap5() {
         object obj = ResourceManager().GetObject(StringDecoder.coc(-2058432087), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
-    internal static System.Drawing.Bitmap GetBitmap06() {
+    internal static System.Drawing.Bitmap GetBitmap6() {
         object obj = ResourceManager().GetObject(StringDecoder.coc(-2058432121), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
-    internal static System.Drawing.Bitmap GetBitmap07() {
+    internal static System.Drawing.Bitmap GetBitmap7() {
         object obj = ResourceManager().GetObject(StringDecoder.coc(-2058432112), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }

@@ -10,6 +10,10 @@ public sealed class QualitySliderControl : uPhoto.Controls.UserControlTR
         private System.Windows.Forms.Label titleLabel;
         private System.Windows.Forms.TrackBar qualityTrackBar;
         private System.Windows.Forms.Label valueLabel;
+        public QualitySliderControl()
+        {
+            InitializeComponent();
+        }
         public override void Run()
         {
             base.Run();
@@ -105,6 +109,11 @@ private void InitializeComponent()
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label compressionLabel;
         private System.Windows.Forms.ComboBox compressionComboBox;
+
+        public TiffCompressionControl()
+        {
+            InitializeComponent();
+        }
 
         public override void Run()
         {

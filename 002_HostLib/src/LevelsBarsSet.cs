@@ -119,9 +119,9 @@ public sealed class LevelsBarsSet : BarsSet
         // 
         // rulerBar1
         // 
-        rulerBar1.FillColor = Color.Empty;
-        rulerBar1.GradientStartColor = Color.FromArgb(58, 58, 58);
-        rulerBar1.GradientEndColor = Color.FromArgb(58, 58, 58);
+        rulerBar1.FillColor(Color.Empty);
+        rulerBar1.GradientStartColor(Color.FromArgb(58, 58, 58));
+        rulerBar1.GradientEndColor(Color.FromArgb(58, 58, 58));
         rulerBar1.Location = new Point(18, 42);
         rulerBar1.SetSelected(false);
         rulerBar1.Name = "rulerBar1";
@@ -131,9 +131,9 @@ public sealed class LevelsBarsSet : BarsSet
         // 
         // rulerBar2
         // 
-        rulerBar2.FillColor = Color.Empty;
-        rulerBar2.GradientStartColor = Color.FromArgb(58, 58, 58);
-        rulerBar2.GradientEndColor = Color.FromArgb(58, 58, 58);
+        rulerBar2.FillColor(Color.Empty);
+        rulerBar2.GradientStartColor(Color.FromArgb(58, 58, 58));
+        rulerBar2.GradientEndColor(Color.FromArgb(58, 58, 58));
         rulerBar2.Location = new Point(18, 71);
         rulerBar2.SetSelected(false);
         rulerBar2.Name = "rulerBar2";
@@ -143,9 +143,9 @@ public sealed class LevelsBarsSet : BarsSet
         // 
         // rulerBar3
         // 
-        rulerBar3.FillColor = Color.Empty;
-        rulerBar3.GradientStartColor = Color.FromArgb(58, 58, 58);
-        rulerBar3.GradientEndColor = Color.FromArgb(58, 58, 58);
+        rulerBar3.FillColor(Color.Empty);
+        rulerBar3.GradientStartColor(Color.FromArgb(58, 58, 58));
+        rulerBar3.GradientEndColor(Color.FromArgb(58, 58, 58));
         rulerBar3.Location = new Point(18, 100);
         rulerBar3.SetSelected(false);
         rulerBar3.Name = "rulerBar3";

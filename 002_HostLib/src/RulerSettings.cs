@@ -31,5 +31,13 @@ public sealed class RulerSettings
         Position = Origin;
     }
 
+    /// <summary>
+    /// BarsSet's name for ResetPosition, called when a panel finishes editing.
+    /// </summary>
+    public void Commit()
+    {
+        ResetPosition();
+    }
+
     #endregion
 }

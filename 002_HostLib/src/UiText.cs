@@ -212,6 +212,65 @@ public sealed class UiText
                 return TranslateWithFallback(StringDecoder.coc(-2058450978), StringDecoder.coc(-2058451029));
             }
         }
+
+        // The editor's labels: the matching texts of uPhoto.TR, which UiText copies.
+        public static string aix() { return uPhoto.TR.Editor.Quality; }
+        public static string aiy() { return uPhoto.TR.Editor.Compression; }
+        public static string aij() { return uPhoto.TR.Editor.Revert_to_Original; }
+        public static string ahx() { return uPhoto.TR.Editor.Adjust; }
+        public static string aib() { return uPhoto.TR.Editor.Filters; }
+        public static string ahz() { return uPhoto.TR.Editor.Crop; }
+        public static string AdjustmentsTitle() { return uPhoto.TR.Editor.ADJUST; }
+        public static string CropTitle() { return uPhoto.TR.Editor.CROP; }
+        public static string FiltersTitle() { return uPhoto.TR.Editor.FILTERS; }
+        public static string WatermarkTitle() { return uPhoto.TR.Editor.TEXT; }
+        public static string CropResetLabel() { return uPhoto.TR.Editor.Reset; }
+        public static string CropApplyLabel() { return uPhoto.TR.Editor.Apply; }
+        public static string ResetAllLabel() { return uPhoto.TR.Editor.Reset_changes; }
+        public static string ApplyLabel() { return uPhoto.TR.Editor.Done; }
+        public static string LoadPresetLabel() { return uPhoto.TR.Editor.Load_preset; }
+        public static string GetLabel1() { return uPhoto.TR.Editor.Amount; }
+        public static string GetLabel2() { return uPhoto.TR.Editor.Strength; }
+        public static string GetLabel3() { return uPhoto.TR.Editor.Exposure; }
+        public static string GetLabel4() { return uPhoto.TR.Editor.Highlights; }
+        public static string GetLabel5() { return uPhoto.TR.Editor.Brightness; }
+        public static string GetLabel6() { return uPhoto.TR.Editor.Contrast; }
+        public static string GetLabel7() { return uPhoto.TR.Editor.Shadows; }
+        public static string GetLabel8() { return uPhoto.TR.Editor.Radius; }
+        public static string GetTopTitle() { return uPhoto.TR.Editor.Clarity; }
+        public static string GetTwoTitle() { return uPhoto.TR.Editor.Noise_Reduction; }
+        public static string GetMiddleTitle() { return uPhoto.TR.Editor.Film_grain; }
+        public static string GetBottomTitle() { return uPhoto.TR.Editor.Dehaze; }
+        public static string GetFiveTitle() { return uPhoto.TR.Editor.Light; }
+        public static string ColorBalanceTitle() { return uPhoto.TR.Editor.Sharpen; }
+        public static string ColorBalanceLowLabel() { return uPhoto.TR.Editor.Intensity; }
+        public static string ColorBalanceMidLabel() { return uPhoto.TR.Editor.Radius; }
+        public static string ColorBalanceHighLabel() { return uPhoto.TR.Editor.Edges; }
+        public static string LevelsTitle() { return uPhoto.TR.Editor.Vignette; }
+        public static string LevelsLowLabel() { return uPhoto.TR.Editor.Amount; }
+        public static string LevelsMidLabel() { return uPhoto.TR.Editor.Falloff; }
+        public static string LevelsHighLabel() { return uPhoto.TR.Editor.Softness; }
+        public static string CurveTitle() { return uPhoto.TR.Editor.White_Balance; }
+        public static string CurveScaleLabel() { return uPhoto.TR.Editor.Temperature; }
+        public static string CurveOffsetLabel() { return uPhoto.TR.Editor.Tint; }
+        public static string GetCropRatioTitle() { return uPhoto.TR.Editor.Aspect; }
+        public static string GetOriginalRatioText() { return uPhoto.TR.Editor.Original; }
+        public static string GetFreeRatioText() { return uPhoto.TR.Editor.Freeform; }
+        public static string GetFirstRatioText() { return uPhoto.TR.Editor.Square; }
+        public static string GetRotateAngleText() { return uPhoto.TR.Editor.Angle; }
+        public static string GetVersionText() { return uPhoto.TR.Editor.Flip_Image; }
+        public static string GetLibraryText() { return uPhoto.TR.Editor.Flip_Vertical; }
+        public static string GetAdjustmentsText() { return uPhoto.TR.Editor.Flip_Horizontal; }
+        public static string GetFooterText() { return uPhoto.TR.Editor.Click_to_select; }
+        public static string SaveAsOptions() { return uPhoto.TR.Editor.SaveAs; }
+        public static string FileType() { return uPhoto.TR.Editor.Format; }
+        public static string Options() { return uPhoto.TR.Editor.Options; }
+    }
+
+    public sealed class ButtonText
+    {
+        public static string OK() { return uPhoto.TR.Buttons.Ok; }
+        public static string Cancel() { return uPhoto.TR.Buttons.Cancel; }
     }
 
     public sealed class PanelStrings

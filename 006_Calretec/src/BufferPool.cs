@@ -11,4 +11,12 @@ internal sealed partial class BufferPool
     private static Dictionary<string, int> sizesByName = new Dictionary<string, int>();
 
     private static Dictionary<nint, int> sizesByPointer = new Dictionary<nint, int>();
+
+    /// <summary>
+    /// Twin of uCoreServices' MManager.Alloc, which does the allocating.
+    /// </summary>
+    internal static nint Allocate(int size, string tag)
+    {
+        return uCoreServices.MemoryManager.MManager.Alloc(size, tag);
+    }
 }

@@ -1,3 +1,4 @@
+using uCoreServices.Enumerations;
 using Calretec.Proc;
 
 /// <summary>

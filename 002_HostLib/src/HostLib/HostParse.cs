@@ -63,7 +63,8 @@ namespace HostLib
                     }
                     break;
                 case Statue.START:
-                    // An unknown type byte drops the frame and restarts at NONE.
+                    // An unknown type byte drops the frame and restarts at NONE; a further 0x88 may
+                    // be the second header byte of the next frame, so it keeps START.
                     packetMsg = getPacketMsg(b);
                     if (packetMsg != null)
                     {
@@ -71,7 +72,7 @@ namespace HostLib
                     }
                     else
                     {
-                        statue = Statue.NONE;
+                        statue = b == HostMsg.doubleHeader ? Statue.START : Statue.NONE;
                     }
                     break;
                 case Statue.TYPE:
@@ -85,15 +86,13 @@ namespace HostLib
                     // 0x10 then 0x00 gives 16.
                     dataLen |= (len2 & 0xFF) << 8;
                     dataLen |= (len1 & 0xFF);
-                    // Above 32767 this short goes negative, and the payload check at LEN2 then
-                    // ends after the first byte.
+                    // Above 32767 this short goes negative; LEN2 compares it as unsigned.
                     packetMsg.len = (short)dataLen;
                     payloadData = new DataPayload(dataLen);
-                    // A frame with an empty payload is dropped here and never returned, since its
-                    // CRC bytes are not read.
+                    // A frame with an empty payload goes straight on to its CRC bytes.
                     if (dataLen == 0)
                     {
-                        statue = Statue.NONE;
+                        statue = Statue.DATA;
                     }
                     else
                     {
@@ -103,7 +102,7 @@ namespace HostLib
                 case Statue.LEN2:
                     dataNum++;
                     payloadData.add(b);
-                    if (dataNum >= packetMsg.len)
+                    if (dataNum >= (packetMsg.len & 0xFFFF))
                     {
                         // The counter is reset so the next frame starts counting from zero.
                         dataNum = 0;

@@ -1794,6 +1794,15 @@ namespace uPhoto
             }
 
 
+            public static string Load_preset
+            {
+                get
+                {
+                    return _get("Editor.Load_preset");
+                }
+            }
+
+
             public static string Straighten_photo
             {
                 get

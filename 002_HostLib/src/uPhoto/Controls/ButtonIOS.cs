@@ -62,6 +62,7 @@ namespace uPhoto.Controls
         private EventHandler changedHandler;
         private ButtonStyle imageMode;
         private bool tintWhenChecked;
+        private bool toggle;
 
         #endregion
 
@@ -228,6 +229,13 @@ namespace uPhoto.Controls
         {
             tintWhenChecked = value;
         }
+
+        public void Toggle(bool value)
+        {
+            toggle = value;
+        }
+
+        public void __n60323ac5ff0cbad5deac85d1(bool value) { Toggle(value); }
 
         #endregion
 

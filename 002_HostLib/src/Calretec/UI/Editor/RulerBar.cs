@@ -132,6 +132,24 @@ namespace Calretec.UI.Editor
             ValueTrack = value;
         }
 
+        /// <summary>
+        /// BarsSet's name for IsSelected and SetSelected.
+        /// </summary>
+        public bool _Value
+        {
+            get { return IsSelected(); }
+            set { SetSelected(value); }
+        }
+
+        /// <summary>
+        /// Drops a drag in progress and repaints the bar in its current state.
+        /// </summary>
+        public void Reset()
+        {
+            MouseDowning = false;
+            Refresh();
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             e.Graphics.Clear(BackColor);

@@ -1,0 +1,57 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Engine.ViewModels;
+using uPhoto.Controls;
+
+namespace Calretec
+{
+    /// <summary>
+    /// The main window: the toolbar on top, the editor panel below it, joined to the editor engine.
+    /// </summary>
+    internal sealed class MainWindow : Form
+    {
+        // The update helper asks the window to close with this message.
+        private const int WM_USER = 0x0400;
+
+        internal readonly PhotoToolbar Toolbar = new PhotoToolbar();
+        internal readonly EditorPanelControl Editor = new EditorPanelControl();
+
+        internal MainWindow(string photo)
+        {
+            Text = "Calretec";
+            ClientSize = new Size(1195, 900);
+            ButtonIOS undo = new ButtonIOS { Text = "Undo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            ButtonIOS redo = new ButtonIOS { Text = "Redo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            undo.Click += (s, e) => Editor.Undo2();
+            redo.Click += (s, e) => Editor.Redo2();
+            Toolbar.Dock = DockStyle.Top;
+            Editor.Dock = DockStyle.Fill;
+            Controls.Add(Editor);
+            Controls.Add(Toolbar);
+            Toolbar.Controls.Add(undo);
+            Toolbar.Controls.Add(redo);
+            undo.Location = new Point(Toolbar.Width - 200, 4);
+            redo.Location = new Point(Toolbar.Width - 136, 4);
+            Editor.SetViewModel(new FreeEditorShellViewModel(), redo, undo);
+            Toolbar.AddSelectionChangedHandler(new EventHandler<ToolMode>((s, mode) => Editor.SwitchTool(mode)));
+            Toolbar.AddCloseRequestedHandler((s, e) => Close());
+            Toolbar.AddZonePressedHandler((s, e) => Editor.SetBeforeAfterMode(true));
+            Toolbar.AddZoneReleasedHandler((s, e) => Editor.SetBeforeAfterMode(false));
+            if (photo != null)
+            {
+                Load += (s, e) => Editor.OpenProject2(photo);
+            }
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == WM_USER + 100)
+            {
+                Close();
+                return;
+            }
+            base.WndProc(ref m);
+        }
+    }
+}

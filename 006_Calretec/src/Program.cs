@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace Calretec
+{
+    static class Program
+    {
+        /// <summary>
+        /// Opens the main window; the first argument, if any, is the photo to edit.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new MainWindow(args.Length > 0 ? args[0] : null));
+        }
+    }
+}

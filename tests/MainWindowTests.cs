@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Calretec;
+using Xunit;
+
+namespace Calretec.Tests
+{
+    [Collection("WinForms")]
+    public class MainWindowTests
+    {
+        static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void LauncherStartsCalretecWithTheVariable()
+        {
+            using (var launcher = Programs.Start("CalretecStart.exe"))
+            {
+                Assert.True(launcher.WaitForExit(20000));
+            }
+            Process calretec = null;
+            for (int i = 0; i < 100 && calretec == null; i++, Thread.Sleep(100))
+            {
+                calretec = Process.GetProcesses().FirstOrDefault(p => Programs.CommandLine(p).Contains("Calretec.exe"));
+            }
+            Assert.NotNull(calretec);
+            try
+            {
+                Assert.Contains("COMPlus_legacyCorruptedStateExceptionsPolicy=1", File.ReadAllText("/proc/" + calretec.Id + "/environ").Split('\0'));
+            }
+            finally
+            {
+                calretec.Kill();
+            }
+        }
+
+        [Fact]
+        public void TheWindowHoldsTheToolbarAndTheEditorAndTheToolbarSwitchesTools()
+        {
+            using (var window = new MainWindow(null))
+            {
+                window.Show();
+                Application.DoEvents();
+                Assert.Equal("Calretec", window.Text);
+                Assert.Contains(window.Toolbar, window.Controls.Cast<Control>());
+                Assert.Contains(window.Editor, window.Controls.Cast<Control>());
+                // The second mode button is the filters tool.
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field(window.Toolbar, "modeButton2"), new object[] { EventArgs.Empty });
+                Assert.True(((Control)Field(window.Editor, "panelFilter")).Visible);
+                Assert.False(((Control)Field(window.Editor, "panelPreviewRight")).Visible);
+            }
+        }
+
+        [Fact]
+        public void TheUpdateHelpersMessageClosesTheWindow()
+        {
+            var window = new MainWindow(null);
+            window.Show();
+            Application.DoEvents();
+            var message = Message.Create(window.Handle, 0x0400 + 100, IntPtr.Zero, IntPtr.Zero);
+            typeof(Form).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { message });
+            Application.DoEvents();
+            Assert.True(window.IsDisposed);
+        }
+    }
+}
