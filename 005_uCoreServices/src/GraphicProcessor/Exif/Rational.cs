@@ -113,7 +113,7 @@ namespace GraphicProcessor.Exif
             }
             else if (_num > _denom && _denom == 10)
             {
-                return string.Format(_format, _num / 10);
+                return string.Format(_format, (decimal)(_num / 10d));
             }
             else
             {

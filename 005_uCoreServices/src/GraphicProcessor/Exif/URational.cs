@@ -96,8 +96,7 @@ namespace GraphicProcessor.Exif
             }
             else if (_num > _denom && _denom == 10)
             {
-                // A tenths denominator prints as a decimal, e.g. 125/10 gives 12.5, unlike
-                // Rational which divides integers.
+                // A tenths denominator prints as a decimal, e.g. 125/10 gives 12.5.
                 return string.Format(_format, (decimal)(_num / 10d));
             }
             else

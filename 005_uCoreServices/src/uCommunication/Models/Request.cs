@@ -39,7 +39,7 @@ namespace uCommunication.Models
             }
             else if (this.resultType == "locality")
             {
-                var f = (this.address.street + ", " + this.address.houseNumber).Trim();
+                var f = (this.address.street + ", " + this.address.houseNumber).Trim(',', ' ');
                 var l = this.address.district;
 
                 if (string.IsNullOrEmpty(f))

@@ -37,7 +37,7 @@ namespace uCoreServices.AppSettings
         /// <returns></returns>
         private static string GetMigrationSettingsFilePath()
         {
-            return Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\" + SETTING_FILENAME;
+            return Path.Combine(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), SETTING_FILENAME);
         }
         /// <summary>
         /// is sregistry is migrated

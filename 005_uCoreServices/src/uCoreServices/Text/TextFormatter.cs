@@ -131,22 +131,22 @@ namespace uCoreServices.Text
         {
             if (from.Date == to.Date)
             {
-                return from.ToString("dMMMM") + ", " + from.ToString("MMMM");
+                return from.ToString("d MMMM") + ", " + from.ToString("yyyy");
             }
 
             if (from.Date.Year == to.Date.Year)
             {
                 if (from.Date.Month == to.Date.Month)
                 {
-                    return from.ToString("dd") + "-" + from.ToString("MMMM");
+                    return from.ToString("dd") + "-" + to.ToString("dd MMMM");
                 }
                 else
                 {
-                    return string.Format("{0} - {1}{2}", from.ToString("dd"), to.ToString("dd"), to.ToString("MMMM"));
+                    return string.Format("{0} - {1} {2}", from.ToString("dd MMMM"), to.ToString("dd"), to.ToString("MMMM"));
                 }
             }
 
-            return string.Format("{0} - {1}", from.ToString(@"yyyyMMMM"), to.ToString(@"yyyyMMMM"));
+            return string.Format("{0} - {1}", from.ToString(@"yyyy MMMM"), to.ToString(@"yyyy MMMM"));
         }
     }
 }

@@ -64,7 +64,8 @@ namespace Calretec.BusinessLogic.Holidays
         {
             return this.Holidays
                 .Where(h => keyword == null || h.Name.ToLower().Contains(keyword.ToLower()))
-                .Where(h => filter.HasFlag(h.Type))
+                .Where(h => filter.HasFlag(uCoreServices.HolidayFilter.All) || (filter.HasFlag(uCoreServices.HolidayFilter.Hebrew) && h.Hebrew)
+                    || (filter.HasFlag(uCoreServices.HolidayFilter.Christian) && h.Christian) || (filter.HasFlag(uCoreServices.HolidayFilter.National) && h.National))
                 .ToList();
         }
 
