@@ -21,6 +21,7 @@ namespace Calretec.Tests
         [Fact]
         public void LauncherStartsCalretecWithTheVariable()
         {
+            var before = Process.GetProcesses().Select(p => p.Id).ToList();
             using (var launcher = Programs.Start("CalretecStart.exe"))
             {
                 Assert.True(launcher.WaitForExit(20000));
@@ -28,7 +29,7 @@ namespace Calretec.Tests
             Process calretec = null;
             for (int i = 0; i < 100 && calretec == null; i++, Thread.Sleep(100))
             {
-                calretec = Process.GetProcesses().FirstOrDefault(p => Programs.CommandLine(p).Contains("Calretec.exe"));
+                calretec = Process.GetProcesses().FirstOrDefault(p => !before.Contains(p.Id) && Programs.CommandLine(p).Contains("Calretec.exe"));
             }
             Assert.NotNull(calretec);
             try
