@@ -122,7 +122,11 @@ private void InitializeComponent()
             this.compressionLabel.Text = UiText.ThemeStrings.aiy();
         }
         internal System.Windows.Media.Imaging.TiffCompressOption SelectedCompression() {
-            return (System.Windows.Media.Imaging.TiffCompressOption) this.compressionComboBox.SelectedItem;
+            // The list holds the options' names, in this order; "Uncompressed" is None.
+            return new[] {
+                System.Windows.Media.Imaging.TiffCompressOption.Zip, System.Windows.Media.Imaging.TiffCompressOption.Lzw,
+                System.Windows.Media.Imaging.TiffCompressOption.Ccitt3, System.Windows.Media.Imaging.TiffCompressOption.Ccitt4,
+                System.Windows.Media.Imaging.TiffCompressOption.None }[this.compressionComboBox.SelectedIndex];
         }
 
         protected override void Dispose(bool disposing)
@@ -317,10 +321,10 @@ public sealed class FileItem : FileEntry
             Attributes = info.Attributes;
             Size = info.Length;
             if (ExistsOnDisk(path)) {
-                IsHidden = true;
+                IsHidden = (Attributes & Delimon.Win32.IO.FileAttributes.Hidden) != 0;
                 Size = info.Length;
-                Modified = info.CreationTime;
-                Created = info.LastWriteTime;
+                Modified = info.LastWriteTime;
+                Created = info.CreationTime;
                 if (path.StartsWith(@"\\")) {
                     Parent = global::DriveKind.UNC;
                     DriveKind = System.IO.DriveType.Network;
@@ -329,9 +333,9 @@ public sealed class FileItem : FileEntry
                     Extension = info.FullName.StartsWith(@"\\") ? info.FullName.Substring(0, info.FullName.IndexOf('\\', 2)) : string.Empty;
                 } else {
                     Parent = global::DriveKind.Local;
-                    // Keeps the first three characters, e.g. "C:\dir\a.jpg" gives "C:\", which
-                    // DriveInfo needs as a root.
-                    FullPath = info.FullName.IndexOf(":") > 0 ? info.FullName.Substring(0, 3) : string.Empty;
+                    // Keeps the path's root, e.g. "C:\dir\a.jpg" gives "C:\" ("/" for a Unix path),
+                    // which DriveInfo needs as a root.
+                    FullPath = System.IO.Path.GetPathRoot(info.FullName);
                     System.IO.DriveInfo drive = new System.IO.DriveInfo(FullPath);
                     DriveKind = drive.DriveType;
                 }

@@ -11,7 +11,8 @@ namespace Delimon.Win32.IO
     [Flags]
     public enum FileAttributes
     {
-        ReadOnly = 1
+        ReadOnly = 1,
+        Hidden = 2
     }
 
     /// <summary>
