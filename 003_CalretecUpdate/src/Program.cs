@@ -58,14 +58,16 @@ namespace CalretecUpdate
             while (isRunning) {
                 isRunning= false;
                 foreach (Process p in Process.GetProcesses()) {
-                    string name = p.ProcessName;
+                    string name = "";
                     // Under Mono every managed program is named after the runtime ("mono-sgen"); its
-                    // own name is that of the first .exe in its command line.
+                    // own name is that of the first .exe in its command line. Mono reads a name only
+                    // when asked, so a process that has ended meanwhile is passed over.
                     try {
+                        name = p.ProcessName;
                         if (name.StartsWith("mono")) {
                             name = Path.GetFileNameWithoutExtension(Array.Find(File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0'), a => a.EndsWith(".exe")) ?? name);
                         }
-                    } catch (IOException) { }
+                    } catch (IOException) { } catch (InvalidOperationException) { }
                     if (name.ToLower() == "calretec") {
                         isRunning = true;
                     }
