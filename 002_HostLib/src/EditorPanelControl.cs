@@ -173,7 +173,7 @@ public sealed class EditorPanelControl : UserControlTR
     {
         // Two filter tiles fit per row. A width of 316 gives tiles of 150 each, with 16 px left
         // for margins.
-        filtersBar.SetItemWidth((Width - 16) / 2);
+        filtersBar.SetItemWidth((filtersBar.Width - 16) / 2);
     }
 
     private void OnBarsSetSizeChanged(object sender, EventArgs e)
@@ -1029,7 +1029,7 @@ public sealed class EditorPanelControl : UserControlTR
         panelPreviewRight.Name = StringDecoder.Decode(-2058425377);
         panelPreviewRight.Size = new Size(260, 826);
         panelPreviewRight.TabIndex = 2;
-        panelPreviewRight.Visible = false;
+        panelPreviewRight.Visible = true;
         panelPreviewRight.SizeChanged += new EventHandler(OnSizeChangedPanelAdjusments);
         panelAdjusments.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
         panelAdjusments.Controls.Add(dehazePanel);
@@ -1333,6 +1333,7 @@ public sealed class EditorPanelControl : UserControlTR
         panelFilter.Location = new Point(379, 37);
         panelFilter.Name = StringDecoder.Decode(-2058426398);
         panelFilter.Size = new Size(296, 826);
+        panelFilter.Visible = false;
         panelFilter.TabIndex = 7;
         filtersBar.SetItemWidth(140);
         filtersBar.Dock = DockStyle.Fill;
@@ -1367,6 +1368,7 @@ public sealed class EditorPanelControl : UserControlTR
         panelWatermark.Location = new Point(104, 37);
         panelWatermark.Name = StringDecoder.Decode(-2058426487);
         panelWatermark.Size = new Size(275, 826);
+        panelWatermark.Visible = false;
         panelWatermark.TabIndex = 8;
         watermarkEditor.BackColor = Color.FromArgb(37, 37, 37);
         watermarkEditor.Dock = DockStyle.Fill;

@@ -21,8 +21,9 @@ namespace Calretec
         {
             Text = "Calretec";
             ClientSize = new Size(1195, 900);
-            ButtonIOS undo = new ButtonIOS { Text = "Undo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-            ButtonIOS redo = new ButtonIOS { Text = "Redo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            // Nothing to undo or redo until a photo is open and edited (UpdateUndoButtons).
+            ButtonIOS undo = new ButtonIOS { Text = "Undo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right, ForeColor = Color.FromArgb(212, 212, 212), Enabled = false };
+            ButtonIOS redo = new ButtonIOS { Text = "Redo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right, ForeColor = Color.FromArgb(212, 212, 212), Enabled = false };
             undo.Click += (s, e) => Editor.Undo2();
             redo.Click += (s, e) => Editor.Redo2();
             Toolbar.Dock = DockStyle.Top;
@@ -31,9 +32,12 @@ namespace Calretec
             Controls.Add(Toolbar);
             Toolbar.Controls.Add(undo);
             Toolbar.Controls.Add(redo);
-            undo.Location = new Point(Toolbar.Width - 200, 4);
-            redo.Location = new Point(Toolbar.Width - 136, 4);
+            // Left of the toolbar's zone button (892 of its 1017).
+            undo.Location = new Point(Toolbar.Width - 264, 4);
+            redo.Location = new Point(Toolbar.Width - 200, 4);
             Editor.SetViewModel(new FreeEditorShellViewModel(), redo, undo);
+            // The editor starts on its adjustments; the toolbar starts in that mode.
+            Toolbar.SetTitleButtonVisible(true);
             Toolbar.AddSelectionChangedHandler(new EventHandler<ToolMode>((s, mode) => Editor.SwitchTool(mode)));
             Toolbar.AddCloseRequestedHandler((s, e) => Close());
             Toolbar.AddZonePressedHandler((s, e) => Editor.SetBeforeAfterMode(true));

@@ -12,6 +12,8 @@ namespace Calretec
         static void Main(string[] args)
         {
             Application.EnableVisualStyles();
+            // The interface texts: Language/en/Language_en.xls beside the program.
+            uPhoto.TR.LoadText();
             Application.Run(new MainWindow(args.Length > 0 ? args[0] : null));
         }
     }

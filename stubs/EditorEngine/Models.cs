@@ -50,11 +50,31 @@ namespace Calretec.Engine.Models
     }
 
     /// <summary>
-    /// No preset files come with the stand-in, so the groups start empty.
+    /// The editor's preset groups. Like OnAfterRefreshPresets they belong to the whole editor, so
+    /// every photo shares them. No preset files come with the stand-in: it holds a few plain
+    /// groups of its own.
     /// </summary>
     public sealed class PresetManager
     {
+        internal static readonly PresetManager Shared = new PresetManager();
+
+        private PresetManager()
+        {
+            Groups.Add(Group("Color", "Vivid", "Warm", "Cool"));
+            Groups.Add(Group("Black & White", "Mono", "Sepia"));
+        }
+
         public Collection<PresetGroup> Groups { get; } = new Collection<PresetGroup>();
+
+        private static PresetGroup Group(string name, params string[] presets)
+        {
+            PresetGroup group = new PresetGroup(name);
+            foreach (string preset in presets)
+            {
+                group.Presets.Add(new Preset(preset));
+            }
+            return group;
+        }
     }
 
     public sealed class Document

@@ -84,7 +84,7 @@ namespace Calretec.Engine.ViewModels
 
         public Settings Settings { get; }
 
-        public PresetManager PresetManager { get; } = new PresetManager();
+        public PresetManager PresetManager => PresetManager.Shared;
 
         public DesignerContext DesignerContext { get; }
 

@@ -40,6 +40,8 @@ namespace Wrapper {
         public bool Changed;
         public bool Expanded;
         private List<RulerBar> _rulerBars;
+        // Built on first use: OnLoad, or a FinishEditing when a photo opens before the panel was shown.
+        private List<RulerBar> RulerBars => _rulerBars ?? (_rulerBars = new List<RulerBar>(Controls.OfType<RulerBar>().OrderBy(c => c.TabIndex)));
         private ImageAttributes _imageAttributes = null;
         private IContainer components;
         private Label _closeButton;
@@ -201,7 +203,7 @@ namespace Wrapper {
         }
 
         public void SetAllRulerBars(bool enabled) {
-            _rulerBars.ForEach(
+            RulerBars.ForEach(
                     b => {
                         b._Value = enabled;
                         b.Reset();
@@ -213,7 +215,7 @@ namespace Wrapper {
         /// see the committed state. Passing true commits silently.
         /// </summary>
         public void FinishEditing(bool suppressEvent) {
-            _rulerBars.ForEach(b => b.Model.Commit());
+            RulerBars.ForEach(b => b.Model.Commit());
             Changed = false;
             if (!suppressEvent) {
                 _ChangedHandler?.Invoke(this, EventArgs.Empty);
@@ -226,12 +228,8 @@ namespace Wrapper {
 
         protected override void OnLoad(EventArgs e) {
             base.OnLoad(e);
-            // The bar list is built only here. SetAllRulerBars and FinishEditing dereference it,
-            // so they must not run before the control has loaded.
-            _rulerBars = new List<RulerBar>(Controls.OfType<RulerBar>().OrderBy(c => c.TabIndex));
-
             int rbIndex = 0;
-            foreach (RulerBar rb in _rulerBars) {
+            foreach (RulerBar rb in RulerBars) {
                 rb.MouseEnter += rb_MouseEnter;
                 rb.MouseLeave += rb_MouseLeave;
                 // Bars are stacked in TabIndex order, one scaled row height apart, below the

@@ -446,6 +446,7 @@ namespace Wrapper
             this.cropRatioButtonF.TabIndex = 9;
             this.cropRatioButtonF.Text = StringDecoder.Decode(-2058390275);
             this.cropRatioButtonF.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cropRatioButtonF.Click += new System.EventHandler(this.Ratio_Click);
             // 
             // cropRatioButtonE
             // 
@@ -473,6 +474,7 @@ namespace Wrapper
             this.cropRatioButtonE.TabIndex = 7;
             this.cropRatioButtonE.Text = StringDecoder.Decode(-2058390316);
             this.cropRatioButtonE.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cropRatioButtonE.Click += new System.EventHandler(this.Ratio_Click);
             // 
             // cropRatioButtonD
             // 
@@ -500,6 +502,7 @@ namespace Wrapper
             this.cropRatioButtonD.TabIndex = 6;
             this.cropRatioButtonD.Text = StringDecoder.Decode(-2058390357);
             this.cropRatioButtonD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cropRatioButtonD.Click += new System.EventHandler(this.Ratio_Click);
             // 
             // cropRatioButtonC
             // 
@@ -527,6 +530,7 @@ namespace Wrapper
             this.cropRatioButtonC.TabIndex = 5;
             this.cropRatioButtonC.Text = StringDecoder.Decode(-2058390399);
             this.cropRatioButtonC.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cropRatioButtonC.Click += new System.EventHandler(this.Ratio_Click);
             // 
             // cropRatioButtonB
             // 
@@ -554,6 +558,7 @@ namespace Wrapper
             this.cropRatioButtonB.TabIndex = 4;
             this.cropRatioButtonB.Text = StringDecoder.Decode(-2058390426);
             this.cropRatioButtonB.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cropRatioButtonB.Click += new System.EventHandler(this.Ratio_Click);
             // 
             // cropRatioButtonA
             // 
@@ -581,6 +586,7 @@ namespace Wrapper
             this.cropRatioButtonA.TabIndex = 3;
             this.cropRatioButtonA.Text = StringDecoder.Decode(-2058451878);
             this.cropRatioButtonA.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cropRatioButtonA.Click += new System.EventHandler(this.Ratio_Click);
             // 
             // freeDragButton
             // 
@@ -608,6 +614,7 @@ namespace Wrapper
             this.freeDragButton.TabIndex = 2;
             this.freeDragButton.Text = StringDecoder.Decode(-2058451843);
             this.freeDragButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.freeDragButton.Click += new System.EventHandler(this.Ratio_Click);
             // 
             // ratioOriginalButton
             // 
@@ -635,6 +642,7 @@ namespace Wrapper
             this.ratioOriginalButton.TabIndex = 1;
             this.ratioOriginalButton.Text = StringDecoder.Decode(-2058451822);
             this.ratioOriginalButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ratioOriginalButton.Click += new System.EventHandler(this.Ratio_Click);
             // 
             // rotateAngleLabel
             // 

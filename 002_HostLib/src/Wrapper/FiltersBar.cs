@@ -122,12 +122,12 @@ namespace Wrapper
         }
 
         /// <summary>
-        /// Clears the FiltersBar and disposes the preview images.
+        /// Clears the FiltersBar, disposes the preview images and builds the items of the groups.
         /// </summary>
         public void SetGroups(Collection<PresetGroup> cataLogs)
         {
-            // Resets to the unloaded state, so the next LoadGroupsFromFile builds the items again.
-            // Preview bitmaps are disposed here; the controls are only removed from the panel.
+            // Preview bitmaps are disposed here; the old controls are only removed from the panel.
+            // The new items keep the thumbnail size of the last LoadGroupsFromFile.
             if (this.filters != null)
             {
                 this.filters.ForEach(item => item.ClearPreviewImage());
@@ -137,6 +137,7 @@ namespace Wrapper
             this.presetToItem = null;
 
             this.innerPanel.Controls.Clear();
+            this.CreateFiltersItem(cataLogs);
         }
 
         /// <summary>

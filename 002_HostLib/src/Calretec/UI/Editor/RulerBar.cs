@@ -307,9 +307,9 @@ namespace Calretec.UI.Editor
                 e.Graphics.TextContrast = 0;
                 if (HotTrack || Model.Position != Model.Step)
                 {
-                    // Values above 1000 print as the number followed by %, others through the P
-                    // format, which multiplies by 100, so Position 0.25 shows as 25.00 %.
-                    string valuestr = (Model.Position > 1000) ? string.Format("{0:0 }%", Model.Position) : string.Format("{0:P}", Model.Position);
+                    // Values above 1000 print as the number followed by %, others as the value
+                    // itself with two decimals, so Position 0.25 shows as 0.25.
+                    string valuestr = (Model.Position > 1000) ? string.Format("{0:0 }%", Model.Position) : string.Format("{0:0.00}", Model.Position);
                     SizeF size_s = e.Graphics.MeasureString(valuestr, ValueFont);
                     // A value away from Step stays fully visible, and at Step it only appears on
                     // hover and fades with it.
