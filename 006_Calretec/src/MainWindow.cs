@@ -21,13 +21,17 @@ namespace Calretec
         {
             Text = "Calretec";
             ClientSize = new Size(1195, 900);
+            BackColor = Editor.BackColor;
             // Nothing to undo or redo until a photo is open and edited (UpdateUndoButtons).
             ButtonIOS undo = new ButtonIOS { Text = "Undo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right, ForeColor = Color.FromArgb(212, 212, 212), Enabled = false };
             ButtonIOS redo = new ButtonIOS { Text = "Redo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right, ForeColor = Color.FromArgb(212, 212, 212), Enabled = false };
             undo.Click += (s, e) => Editor.Undo2();
             redo.Click += (s, e) => Editor.Redo2();
             Toolbar.Dock = DockStyle.Top;
-            Editor.Dock = DockStyle.Fill;
+            // The editor's panels are laid out for a column 316 wide (its filter tiles, its bottom
+            // bar); the photo view beside it is WPF's.
+            Editor.Dock = DockStyle.Right;
+            Editor.Width = 316;
             Controls.Add(Editor);
             Controls.Add(Toolbar);
             Toolbar.Controls.Add(undo);
