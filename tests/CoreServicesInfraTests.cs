@@ -25,11 +25,11 @@ namespace Calretec.Tests
     // folder that is also its HOME.
     static class Beside
     {
-        public static string Run(string dir, string statements)
+        public static string Run(string dir, string statements, string types = "")
         {
             string lib = Path.GetDirectoryName(new Uri(typeof(uPhoto.TR).Assembly.CodeBase).LocalPath);
             var options = new CompilerParameters(new[] { "System.dll", Path.Combine(lib, "uCoreServices.dll") }, Path.Combine(dir, "run.exe")) { GenerateExecutable = true };
-            var compiled = new CSharpCodeProvider().CompileAssemblyFromSource(options, "using System; using uPhoto; using uCoreServices; static class Run { static void Main() { " + statements + " } }");
+            var compiled = new CSharpCodeProvider().CompileAssemblyFromSource(options, "using System; using uPhoto; using uCoreServices; static class Run { static void Main() { " + statements + " } } " + types);
             Assert.False(compiled.Errors.HasErrors, string.Join("\n", compiled.Errors.Cast<CompilerError>()));
             var info = new ProcessStartInfo("mono", "\"" + options.OutputAssembly + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             info.EnvironmentVariables["MONO_PATH"] = lib;

@@ -171,8 +171,7 @@ public sealed class EditorPanelControl : UserControlTR
 
     private void OnFiltersBarSizeChanged(object sender, EventArgs e)
     {
-        // Two filter tiles fit per row. A width of 316 gives tiles of 150 each, with 16 px left
-        // for margins.
+        // Two filter tiles fit per row of the bar, with 16 px left for margins.
         filtersBar.SetItemWidth((filtersBar.Width - 16) / 2);
     }
 

@@ -102,27 +102,22 @@ namespace Calretec.Engine.Models
         private readonly Stack<List<Change>> redoSteps = new Stack<List<Change>>();
         private List<Change> group;
         private bool replaying;
-        private int cleanCount;
 
         public bool CanUndo => undoSteps.Count > 0;
 
         public bool CanRedo => redoSteps.Count > 0;
 
-        public bool IsClean => cleanCount == undoSteps.Count;
-
         public void Clear()
         {
             undoSteps.Clear();
             redoSteps.Clear();
-            cleanCount = 0;
         }
 
         /// <summary>
-        /// Marks the present step as the saved one.
+        /// Marks the present step as the saved one; the stand-in saves nothing, so nothing reads it.
         /// </summary>
         public void SetClean()
         {
-            cleanCount = undoSteps.Count;
         }
 
         internal void Undo()
@@ -184,11 +179,7 @@ namespace Calretec.Engine.Models
 
         private void Push(List<Change> step)
         {
-            // A new edit drops what was undone; a saved step among it can't come back.
-            if (cleanCount > undoSteps.Count)
-            {
-                cleanCount = -1;
-            }
+            // A new edit drops what was undone.
             undoSteps.Push(step);
             redoSteps.Clear();
         }

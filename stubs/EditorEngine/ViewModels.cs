@@ -52,10 +52,6 @@ namespace Engine.ViewModels
         /// </summary>
         public void OpenProject(string path, bool addToRecent, bool activate)
         {
-            if (!File.Exists(path))
-            {
-                throw new FileNotFoundException("The photo to open does not exist.", path);
-            }
             EngineViewModel project = new EngineViewModel(path);
             project.DesignerContext.ToolManager.Activate(currentEditState);
             ActiveViewModel = project;
