@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,6 +13,7 @@ using uPhoto;
 using uPhoto.Controls;
 using Wrapper;
 using Xunit;
+using static Calretec.Tests.Ui;
 
 namespace Calretec.Tests
 {
@@ -27,11 +27,7 @@ namespace Calretec.Tests
 
         public EditorAdjustmentsTests()
         {
-            using (var bitmap = new Bitmap(80, 60))
-                bitmap.Save(photo, ImageFormat.Jpeg);
-            window = new MainWindow(photo);
-            window.Show();
-            Application.DoEvents();
+            window = OpenPhoto(photo);
             settings = Shell.ActiveViewModel.Settings;
         }
 
@@ -42,21 +38,6 @@ namespace Calretec.Tests
         }
 
         FreeEditorShellViewModel Shell => (FreeEditorShellViewModel)Field(window.Editor, "viewModel");
-
-        static object Field(object owner, string name)
-        {
-            for (Type type = owner.GetType(); ; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (field != null)
-                    return field.GetValue(owner);
-            }
-        }
-
-        static void Raise(object control, string handler, EventArgs e)
-        {
-            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
 
         static MouseEventArgs At(int x)
         {

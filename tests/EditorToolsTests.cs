@@ -1,9 +1,6 @@
 using System;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Calretec.Engine.Tools;
 using Calretec.Engine.Tools.Behaviors;
@@ -12,6 +9,7 @@ using Engine.ViewModels;
 using uCoreServices.Enumerations;
 using Wrapper;
 using Xunit;
+using static Calretec.Tests.Ui;
 
 namespace Calretec.Tests
 {
@@ -21,29 +19,6 @@ namespace Calretec.Tests
     [Collection("WinForms")]
     public class EditorToolsTests
     {
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        static void Click(object control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        static MainWindow OpenPhoto(string path)
-        {
-            using (var bitmap = new Bitmap(80, 60))
-            {
-                bitmap.Save(path, ImageFormat.Jpeg);
-            }
-            var window = new MainWindow(path);
-            window.Show();
-            Application.DoEvents();
-            return window;
-        }
-
         static FreeEditorShellViewModel Engine(MainWindow window)
         {
             return Field<FreeEditorShellViewModel>(window.Editor, "viewModel");
@@ -84,7 +59,7 @@ namespace Calretec.Tests
 
                 var angle = Field<NumericUpDown>(tool, "rotateAngleUpDown");
                 angle.Value = 12.5m;
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(angle, new object[] { new KeyPressEventArgs('\r') });
+                Raise(angle, "OnKeyPress", new KeyPressEventArgs('\r'));
                 Assert.Equal(12.5, crop.Angle);
 
                 Click(Field<object>(window.Editor, "buttonCropReset"));
@@ -113,7 +88,7 @@ namespace Calretec.Tests
                 Assert.Equal(groups.SelectMany(group => group.Presets), panel.Controls.OfType<FilterItem>().Select(item => item.Tag));
 
                 var chosen = panel.Controls.OfType<FilterItem>().ElementAt(1);
-                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(chosen, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Raise(chosen, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Assert.True(chosen.IsSelected());
                 Assert.Same(chosen.Tag, Engine(window).ActiveViewModel.Settings.Preset);
 

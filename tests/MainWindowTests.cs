@@ -7,17 +7,13 @@ using System.Threading;
 using System.Windows.Forms;
 using Calretec;
 using Xunit;
+using static Calretec.Tests.Ui;
 
 namespace Calretec.Tests
 {
     [Collection("WinForms")]
     public class MainWindowTests
     {
-        static object Field(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         [Fact]
         public void LauncherStartsCalretecWithTheVariable()
         {
@@ -53,7 +49,7 @@ namespace Calretec.Tests
                 Assert.Contains(window.Toolbar, window.Controls.Cast<Control>());
                 Assert.Contains(window.Editor, window.Controls.Cast<Control>());
                 // The second mode button is the filters tool.
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field(window.Toolbar, "modeButton2"), new object[] { EventArgs.Empty });
+                Click(Field(window.Toolbar, "modeButton2"));
                 Assert.True(((Control)Field(window.Editor, "panelFilter")).Visible);
                 Assert.False(((Control)Field(window.Editor, "panelPreviewRight")).Visible);
             }
