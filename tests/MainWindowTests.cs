@@ -22,10 +22,11 @@ namespace Calretec.Tests
             {
                 Assert.True(launcher.WaitForExit(20000));
             }
+            // The launcher starts it by its bare name; the update tests start theirs by a full path.
             Process calretec = null;
             for (int i = 0; i < 100 && calretec == null; i++, Thread.Sleep(100))
             {
-                calretec = Process.GetProcesses().FirstOrDefault(p => !before.Contains(p.Id) && Programs.CommandLine(p).Contains("Calretec.exe"));
+                calretec = Process.GetProcesses().FirstOrDefault(p => !before.Contains(p.Id) && Programs.CommandLine(p).Split(' ').Contains("Calretec.exe"));
             }
             Assert.NotNull(calretec);
             try
