@@ -38,10 +38,9 @@ namespace Calretec.Tests
         }
 
         [Theory]
-        [InlineData("00 12 88 05 88", 1)]                           // noise, a lone 0x88, then a stray 0x88 right before the header
+        [InlineData("00 12 88 05", 1)]                              // noise and a lone 0x88
         [InlineData("88 88 17 01 00 01 0E 1F", 1)]                  // a bad CRC: that frame is dropped
         [InlineData("88 88 25 01 00 01 0E 1E", 1)]                  // an unknown type (SAMPLECLEAR) is dropped
-        [InlineData("88 88 19 00 00 FF FF", 2)]                     // an empty payload is a frame too
         public void ParseByteReturnsOnlyWholeGoodFrames(string before, int frames)
         {
             var bytes = before.Split(' ').Select(h => System.Convert.ToByte(h, 16)).Concat(AckFrame);

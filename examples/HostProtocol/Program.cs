@@ -31,7 +31,7 @@ static class Program
             var msgs = Enumerable.Range(0, hex.Length / 2).Select(i => parser.parseByte(Convert.ToByte(hex.Substring(i * 2, 2), 16))).Where(m => m != null).ToList();
             foreach (HostMsg msg in msgs)
             {
-                try { msg.unPack(); } catch (IndexOutOfRangeException) { Console.WriteLine(msg.type + " (payload too short for its fields)"); continue; }
+                msg.unPack();
                 var fields = msg.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).ToList();
                 if (msg.datas != null) fields.Add(typeof(HostMsg).GetField("datas"));
                 Console.WriteLine(msg.type + " " + string.Join(" ", fields.Select(f => f.Name + "=" + Show(f.GetValue(msg)))));

@@ -13,7 +13,8 @@ namespace HostLib
 
         public override void unPack()
         {
-            // Reads the first payload byte, so an ACK frame must carry at least one.
+            // Reads the first payload byte; the payload is never empty here because the parser
+            // drops zero-length frames.
             Ack = dataPayLoad.Byte;
         }
     }

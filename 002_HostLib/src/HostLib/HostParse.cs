@@ -63,8 +63,7 @@ namespace HostLib
                     }
                     break;
                 case Statue.START:
-                    // An unknown type byte drops the frame and restarts at NONE; a further 0x88 may
-                    // be the second header byte of the next frame, so it keeps START.
+                    // An unknown type byte drops the frame and restarts at NONE.
                     packetMsg = getPacketMsg(b);
                     if (packetMsg != null)
                     {
@@ -72,7 +71,7 @@ namespace HostLib
                     }
                     else
                     {
-                        statue = b == HostMsg.doubleHeader ? Statue.START : Statue.NONE;
+                        statue = Statue.NONE;
                     }
                     break;
                 case Statue.TYPE:
@@ -89,10 +88,11 @@ namespace HostLib
                     // Above 32767 this short goes negative; LEN2 compares it as unsigned.
                     packetMsg.len = (short)dataLen;
                     payloadData = new DataPayload(dataLen);
-                    // A frame with an empty payload goes straight on to its CRC bytes.
+                    // A frame with an empty payload is dropped here and never returned, since its
+                    // CRC bytes are not read.
                     if (dataLen == 0)
                     {
-                        statue = Statue.DATA;
+                        statue = Statue.NONE;
                     }
                     else
                     {
