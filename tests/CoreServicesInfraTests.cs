@@ -68,7 +68,8 @@ namespace Calretec.Tests
                     uCoreServices.Logger.Logger.Rotate(); uCoreServices.Logger.Logger.Append(""rotated""); Console.Write(log.Filename);");
                 string folder = Path.Combine(dir.Path, uPhoto.BasicConstant.ProductName);
                 string log = File.ReadAllText(Path.Combine(folder, "logger.txt"));
-                foreach (string line in new[] { "Start: ", " - appended", " - logged", " - #diagnostic : Allocation: 2 ", " - #diagnostic : Free: 2 " })
+                Assert.Matches(@"(?m)^Start: \d{4}-\d\d-\d\d \d\d:\d\d\r?\n\d\d:\d\d:\d\d - appended\r?$", log);
+                foreach (string line in new[] { " - logged", " - #diagnostic : Allocation: 2 ", " - #diagnostic : Free: 2 " })
                     Assert.Contains(line, log);
                 Assert.DoesNotContain("quiet", log);
                 Assert.DoesNotContain("not on", log);

@@ -48,7 +48,7 @@ namespace uCoreServices.Logger
             // The header is written even when Verbose is false, since Verbose can only be set
             // after construction.
             System.IO.File.AppendAllText(msFileName, System.Environment.NewLine);
-            System.IO.File.AppendAllText(msFileName, string.Format("Start: {0}", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm")) );
+            System.IO.File.AppendAllText(msFileName, string.Format("Start: {0}" + System.Environment.NewLine, System.DateTime.Now.ToString("yyyy-MM-dd HH:mm")) );
         }
 
 
