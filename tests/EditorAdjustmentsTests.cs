@@ -185,23 +185,8 @@ namespace Calretec.Tests
         }
 
         [Fact]
-        public void TheBottomBarAppliesAndLoadsPresets_RotateAndBeforeAfterReachTheEngine()
+        public void RotateAndBeforeAfterReachTheEngine()
         {
-            int changed = 0, refreshed = 0;
-            window.Editor.AddChangedHandler((s, e) => changed++);
-            window.Editor.AddPresetsRefreshedHandler((s, e) => refreshed++);
-            Raise(Field(window.Editor, "buttonApply"), "OnClick", EventArgs.Empty);
-            Assert.Equal(1, changed);
-
-            Raise(Field(window.Editor, "buttonApplyMenu"), "OnClick", EventArgs.Empty);
-            Application.DoEvents();
-            // Mono keeps every tool strip in ToolStripManager's list; the menu the button opened is the one shown.
-            var strips = (List<WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var menu = strips.Select(w => w.Target).OfType<ContextMenuStrip>().Last(m => m.Visible);
-            menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == TR.Editor.Load_preset).PerformClick();
-            menu.Close();
-            Assert.Equal(1, refreshed);
-
             var changes = new List<string>();
             settings.PropertyChanged += (s, e) => changes.Add(e.PropertyName + "=" + ((DetailedPropertyChangedEventArgs)e).NewValue);
             window.Editor.RotateLeft();

@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Calretec.Engine.Tools;
 using Calretec.Engine.Tools.Behaviors;
 using Calretec.Imaging.Crop;
 using Engine.ViewModels;
 using uCoreServices.Enumerations;
+using uPhoto;
 using Wrapper;
 using Xunit;
 using static Calretec.Tests.Ui;
@@ -92,8 +95,15 @@ namespace Calretec.Tests
                 Assert.True(chosen.IsSelected());
                 Assert.Same(chosen.Tag, Engine(window).ActiveViewModel.Settings.Preset);
 
-                // Refreshing the presets keeps the grid filled.
-                window.Editor.RefreshPresets();
+                // The bottom bar's "Load preset" fills the filters anew from the engine's presets.
+                Raise(Field(window.Editor, "buttonApplyMenu"), "OnClick", EventArgs.Empty);
+                Application.DoEvents();
+                // Mono keeps every tool strip in ToolStripManager's list; the menu the button opened is the one shown.
+                var strips = (List<WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                var menu = strips.Select(w => w.Target).OfType<ContextMenuStrip>().Last(m => m.Visible);
+                menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == TR.Editor.Load_preset).PerformClick();
+                menu.Close();
+                Assert.DoesNotContain(chosen, panel.Controls.OfType<FilterItem>());
                 Assert.Equal(groups.SelectMany(group => group.Presets), panel.Controls.OfType<FilterItem>().Select(item => item.Tag));
             }
             File.Delete(path);

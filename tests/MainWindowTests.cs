@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Calretec;
+using Engine.ViewModels;
 using Xunit;
 using static Calretec.Tests.Ui;
 
@@ -42,10 +43,9 @@ namespace Calretec.Tests
         [Fact]
         public void TheWindowHoldsTheToolbarAndTheEditorAndTheToolbarSwitchesTools()
         {
-            using (var window = new MainWindow(null))
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            using (var window = OpenPhoto(path))
             {
-                window.Show();
-                Application.DoEvents();
                 Assert.Equal("Calretec", window.Text);
                 Assert.Contains(window.Toolbar, window.Controls.Cast<Control>());
                 Assert.Contains(window.Editor, window.Controls.Cast<Control>());
@@ -53,7 +53,42 @@ namespace Calretec.Tests
                 Click(Field(window.Toolbar, "modeButton2"));
                 Assert.True(((Control)Field(window.Editor, "panelFilter")).Visible);
                 Assert.False(((Control)Field(window.Editor, "panelPreviewRight")).Visible);
+                // The window holds one photo: no previous or next one.
+                Assert.False(window.Toolbar.GetPrevButton().Enabled);
+                Assert.False(window.Toolbar.GetNextButton().Enabled);
             }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void TheTitleButtonRevertsTheEdits_AndDoneClosesTheWindow()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            var window = OpenPhoto(path);
+            var settings = Field<FreeEditorShellViewModel>(window.Editor, "viewModel").ActiveViewModel.Settings;
+            settings.BasicAdjustments.Exposure = 1;
+            Click(Field(window.Toolbar, "titleButton"));
+            Assert.True(settings.GetIsIdentity());
+            Click(Field(window.Editor, "buttonApply"));
+            Assert.True(window.IsDisposed);
+            File.Delete(path);
+        }
+
+        [Theory]
+        [InlineData(null)]
+        [InlineData("/no/such/photo.jpg")]
+        public void WithoutAPhotoTheWindowStaysUpThroughTheTools_AndTheCloseStillCloses(string photo)
+        {
+            var window = new MainWindow(photo);
+            window.Show();
+            Application.DoEvents();
+            Click(Field(window.Toolbar, "modeButton4"));
+            Click(Field(window.Toolbar, "modeButton3"));
+            // A ruler takes no click until a photo is open.
+            Assert.False(Field<LevelsBarsSet>(window.Editor, "vignettePanel").GetLowSetting().Ruler.Enabled);
+            Assert.False(window.IsDisposed);
+            Click(Field(window.Toolbar, "closeButton"));
+            Assert.True(window.IsDisposed);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Engine.ViewModels;
 using uPhoto.Controls;
@@ -25,6 +26,11 @@ namespace Calretec
             // Nothing to undo or redo until a photo is open and edited (UpdateUndoButtons).
             ButtonIOS undo = new ButtonIOS { Text = "Undo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right, ForeColor = Color.FromArgb(212, 212, 212), Enabled = false };
             ButtonIOS redo = new ButtonIOS { Text = "Redo", Size = new Size(60, 25), Anchor = AnchorStyles.Top | AnchorStyles.Right, ForeColor = Color.FromArgb(212, 212, 212), Enabled = false };
+            // The colours the toolbar's designer gives its own buttons.
+            undo.TopColor(Color.FromArgb(80, 80, 80));
+            undo.BottomColor(Color.FromArgb(80, 80, 80));
+            redo.TopColor(Color.FromArgb(80, 80, 80));
+            redo.BottomColor(Color.FromArgb(80, 80, 80));
             undo.Click += (s, e) => Editor.Undo2();
             redo.Click += (s, e) => Editor.Redo2();
             Toolbar.Dock = DockStyle.Top;
@@ -42,11 +48,19 @@ namespace Calretec
             Editor.SetViewModel(new FreeEditorShellViewModel(), redo, undo);
             // The editor starts on its adjustments; the toolbar starts in that mode.
             Toolbar.SetTitleButtonVisible(true);
-            Toolbar.AddSelectionChangedHandler(new EventHandler<ToolMode>((s, mode) => Editor.SwitchTool(mode)));
+            // What needs a photo waits for one: without a photo, or with a path that is no file,
+            // the editor stays disabled and the toolbar's tools don't reach it.
+            Editor.Enabled = File.Exists(photo);
+            Toolbar.AddSelectionChangedHandler(new EventHandler<ToolMode>((s, mode) => { if (Editor.Enabled) Editor.SwitchTool(mode); }));
+            Toolbar.AddSelectionChangedHandler(new EventHandler((s, e) => Editor.ResetEdits()));
+            // The window holds one photo: there is no previous or next one.
+            Toolbar.GetPrevButton().Enabled = Toolbar.GetNextButton().Enabled = false;
             Toolbar.AddCloseRequestedHandler((s, e) => Close());
+            Editor.AddChangedHandler((s, e) => Close());
+            Editor.AddPresetsRefreshedHandler((s, e) => Editor.RefreshPresets());
             Toolbar.AddZonePressedHandler((s, e) => Editor.SetBeforeAfterMode(true));
             Toolbar.AddZoneReleasedHandler((s, e) => Editor.SetBeforeAfterMode(false));
-            if (photo != null)
+            if (Editor.Enabled)
             {
                 Load += (s, e) => Editor.OpenProject2(photo);
             }
