@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Calretec.Core.MVVM;
 using Calretec.Engine.Models;
 using Calretec.UI.Editor;
-using Engine.ViewModels;
 using uPhoto;
 using uPhoto.Controls;
 using Wrapper;
@@ -28,7 +27,7 @@ namespace Calretec.Tests
         public EditorAdjustmentsTests()
         {
             window = OpenPhoto(photo);
-            settings = Shell.ActiveViewModel.Settings;
+            settings = Shell(window).ActiveViewModel.Settings;
         }
 
         public void Dispose()
@@ -36,8 +35,6 @@ namespace Calretec.Tests
             window.Dispose();
             File.Delete(photo);
         }
-
-        FreeEditorShellViewModel Shell => (FreeEditorShellViewModel)Field(window.Editor, "viewModel");
 
         static MouseEventArgs At(int x)
         {
@@ -195,9 +192,9 @@ namespace Calretec.Tests
 
             object zone = Field(window.Toolbar, "zoneButton");
             Raise(zone, "OnMouseDown", At(2));
-            Assert.Equal(Calretec.Controls.BeforeAfterMode.Split, Shell.ActiveView.ViewMode);
+            Assert.Equal(Calretec.Controls.BeforeAfterMode.Split, Shell(window).ActiveView.ViewMode);
             Raise(zone, "OnMouseUp", At(2));
-            Assert.Equal(Calretec.Controls.BeforeAfterMode.Current, Shell.ActiveView.ViewMode);
+            Assert.Equal(Calretec.Controls.BeforeAfterMode.Current, Shell(window).ActiveView.ViewMode);
         }
 
         [Fact]
@@ -212,7 +209,7 @@ namespace Calretec.Tests
                 other.Show();
                 Application.DoEvents();
                 // The open went through: the editor follows the photo's settings.
-                ((FreeEditorShellViewModel)Field(other.Editor, "viewModel")).ActiveViewModel.Settings.BasicAdjustments.Exposure = 1;
+                Shell(other).ActiveViewModel.Settings.BasicAdjustments.Exposure = 1;
                 Assert.True(undo.Enabled);
             }
         }

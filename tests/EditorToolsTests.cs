@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Calretec.Engine.Tools;
 using Calretec.Engine.Tools.Behaviors;
 using Calretec.Imaging.Crop;
-using Engine.ViewModels;
 using uCoreServices.Enumerations;
 using uPhoto;
 using Wrapper;
@@ -22,17 +21,12 @@ namespace Calretec.Tests
     [Collection("WinForms")]
     public class EditorToolsTests
     {
-        static FreeEditorShellViewModel Engine(MainWindow window)
-        {
-            return Field<FreeEditorShellViewModel>(window.Editor, "viewModel");
-        }
-
         /// <summary>
         /// What the engine's tool in hand edits.
         /// </summary>
         static object Behavior(MainWindow window)
         {
-            return Engine(window).ActiveViewModel.DesignerContext.ToolManager.ActiveTool.DataContext;
+            return Shell(window).ActiveViewModel.DesignerContext.ToolManager.ActiveTool.DataContext;
         }
 
         [Fact]
@@ -69,7 +63,7 @@ namespace Calretec.Tests
                 Assert.Equal(0, crop.Angle);
                 Assert.Null(crop.SelectedCropRatio);
                 Click(Field<object>(window.Editor, "buttonCropApply"));
-                Assert.IsType<DummyTool>(Engine(window).ActiveViewModel.DesignerContext.ToolManager.ActiveTool);
+                Assert.IsType<DummyTool>(Shell(window).ActiveViewModel.DesignerContext.ToolManager.ActiveTool);
             }
             File.Delete(path);
         }
@@ -82,7 +76,7 @@ namespace Calretec.Tests
             {
                 var bar = Field<FiltersBar>(window.Editor, "filtersBar");
                 var panel = Field<Panel>(bar, "innerPanel");
-                var groups = Engine(window).ActiveViewModel.PresetManager.Groups;
+                var groups = Shell(window).ActiveViewModel.PresetManager.Groups;
                 // Two tiles a row fit the bar (not the whole editor's width).
                 Assert.All(panel.Controls.OfType<FilterItem>(), item => Assert.True(2 * item.Width <= bar.Width));
 
@@ -93,7 +87,7 @@ namespace Calretec.Tests
                 var chosen = panel.Controls.OfType<FilterItem>().ElementAt(1);
                 Raise(chosen, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Assert.True(chosen.IsSelected());
-                Assert.Same(chosen.Tag, Engine(window).ActiveViewModel.Settings.Preset);
+                Assert.Same(chosen.Tag, Shell(window).ActiveViewModel.Settings.Preset);
 
                 // The bottom bar's "Load preset" fills the filters anew from the engine's presets.
                 Raise(Field(window.Editor, "buttonApplyMenu"), "OnClick", EventArgs.Empty);

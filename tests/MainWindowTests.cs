@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Calretec;
-using Engine.ViewModels;
 using Xunit;
 using static Calretec.Tests.Ui;
 
@@ -65,7 +64,7 @@ namespace Calretec.Tests
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
             var window = OpenPhoto(path);
-            var settings = Field<FreeEditorShellViewModel>(window.Editor, "viewModel").ActiveViewModel.Settings;
+            var settings = Shell(window).ActiveViewModel.Settings;
             settings.BasicAdjustments.Exposure = 1;
             Click(Field(window.Toolbar, "titleButton"));
             Assert.True(settings.GetIsIdentity());

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Reflection;
 using System.Windows.Forms;
+using Engine.ViewModels;
 
 namespace Calretec.Tests
 {
@@ -23,6 +24,12 @@ namespace Calretec.Tests
         public static T Field<T>(object owner, string name)
         {
             return (T)Field(owner, name);
+        }
+
+        // The editor engine's view model that the window's editor works on.
+        public static FreeEditorShellViewModel Shell(MainWindow window)
+        {
+            return Field<FreeEditorShellViewModel>(window.Editor, "viewModel");
         }
 
         public static void Raise(object control, string handler, EventArgs e)
