@@ -17,6 +17,9 @@ namespace Calretec.Tests
             Assert.Equal(0.0, new Rational(1, 0).ToDouble());
             Assert.Equal(12.5m.ToString(), new Rational(125, 10).ToString());
             Assert.Equal("1/4", new Rational(10, 40).ToString());
+            Assert.Equal("10/15", new Rational(10, 15).ToString());
+            Assert.Equal("10/25", new URational(10, 25).ToString());
+            Assert.Equal(-0.5, new Rational((long)new Rational(-1, 2).ToLong()).ToDouble());
             Assert.Equal("3/2", new URational((2UL << 32) | 3).ToString());
             Assert.Equal(10.51, new GPSRational(new[] { 10, 1, 30, 1, 36, 1 }.SelectMany(BitConverter.GetBytes).ToArray()).ToDouble());
         }

@@ -18,7 +18,7 @@ namespace Calretec.Tests
                     foreach (var d in new[] { ""2025-12-25"", ""2025-07-04"", ""2025-10-31"", ""2025-11-03"", ""2025-12-25"" }) photos.Add(new Photo { CreationTime = DateTime.Parse(d) });
                     foreach (HolidayFilter filter in new[] { HolidayFilter.All, HolidayFilter.Christian })
                         foreach (var g in Calretec.BusinessLogic.Holidays.HolidayEngine.Years[2025].Map(photos, filter))
-                            if (g.Items != null) Console.Write(filter + "" "" + g.Name + "" "" + g.Items.Count + ""|"");",
+                            Console.Write(filter + "" "" + g.Name + "" "" + g.Items.Count + ""|"");",
                     "class Photo : uCoreServices.Interfaces.ICalendarObject_2 { public DateTime CreationTime { get; set; } }");
                 Assert.Equal("All Independence Day 1|All Halloween 1|All Christmas Day 2|Christian Christmas Day 2|", output);
             }

@@ -53,6 +53,7 @@ namespace Calretec.Tests
             string sealedText = Crypto.DES_Encrypt("photo library", "8bytekey");
             Assert.NotEqual("photo library", sealedText);
             Assert.Equal("photo library", Crypto.DES_Decrypt(sealedText, "8bytekey"));
+            Assert.Equal("photo library", Crypto.DES_Decrypt(Crypto.DES_Encrypt("photo library", "machine-id-0001"), "machine-id-0001"));
         }
 
         [Fact]

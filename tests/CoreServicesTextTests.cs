@@ -70,7 +70,8 @@ namespace Calretec.Tests
         [Fact]
         public void TextUtilities_ChecksPasswordsAndCharacters()
         {
-            Assert.True(TextUtilities.IsValidPassword("abcd1234"));
+            Assert.True(TextUtilities.IsValidPassword("abcd12#4"));
+            Assert.False(TextUtilities.IsValidPassword("abcdefgh"));
             Assert.False(TextUtilities.IsValidPassword("abc1"));
             Assert.True(TextUtilities.IsSymbol('#'));
             Assert.False(TextUtilities.IsSymbol('7'));

@@ -69,7 +69,8 @@ namespace Calretec.Tests
             Run(new ProcessStartInfo("openssl", $"req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN={host} -addext subjectAltName=DNS:{host} -keyout \"{key}\" -out \"{crt}\""));
             string package = Directory.CreateDirectory(Path.Combine(dir, "package")).FullName, zip = Path.Combine(dir, "Calretec.zip");
             File.WriteAllText(Path.Combine(package, "new.txt"), "new");
-            new FastZip().CreateZip(zip, package, false, null);
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(package, "Language")).FullName, "new.txt"), "new");
+            new FastZip().CreateZip(zip, package, true, null);
             Version running = typeof(CalretecUpdate).Assembly.GetName().Version;
 
             string hash = new X509Certificate(crt).GetCertHashString();
@@ -107,6 +108,7 @@ namespace Calretec.Tests
             Assert.True(update.WaitForExit(60000));
             string folder = Assert.Single(Directory.GetDirectories(dir, "*" + BasicConstant.ProductName + "*"));
             Assert.Equal("new", File.ReadAllText(Path.Combine(folder, "new.txt")));
+            Assert.Equal("new", File.ReadAllText(Path.Combine(folder, "Language", "new.txt")));
             // The helper it started with that folder closes Calretec, copies the folder into the copy of bin/ and starts Calretec.
             Assert.True(Eventually(() => calretec.HasExited && File.Exists(Path.Combine(app, "new.txt")) && CalretecRunning(calretec)));
         }

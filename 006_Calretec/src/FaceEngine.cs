@@ -27,10 +27,8 @@ internal sealed class FaceEngine
         resources = new ResourceHandles();
         CenterFaceParameter b;
         CenterFaceParameter centerFaceParameter = new CenterFaceParameter();
-        // Path.Combine receives one already concatenated string, so the file name is appended to
-        // StartupPath with no separator inserted.
-        centerFaceParameter.BinFilePath = Path.Combine(Application.StartupPath + "centerface.bin");
-        centerFaceParameter.ParamFilePath = Path.Combine(Application.StartupPath + "centerface.param");
+        centerFaceParameter.BinFilePath = Path.Combine(Application.StartupPath, "centerface.bin");
+        centerFaceParameter.ParamFilePath = Path.Combine(Application.StartupPath, "centerface.param");
         b = centerFaceParameter;
         // A model that fails to load is only logged, leaving centerFace null; later users have to
         // allow for that.

@@ -158,8 +158,8 @@ namespace GalsaFen.LibRawWrapper.Native
         
         public ushort[] GetCurve()
         {
-            // Reads 131072 ushort values from the start of the colour data.
-            ushort[] result = Native2Managed.CopyToArray((ushort*)m_colordata, 131072, false);
+            // Reads the 65536 ushort values of the curve, 131072 bytes from the start of the colour data.
+            ushort[] result = Native2Managed.CopyToArray((ushort*)m_colordata, 65536, false);
             // KeepAlive stops the owner from being finalized, and the native memory behind the
             // pointer released, while the copy is still reading it.
             GC.KeepAlive(this);

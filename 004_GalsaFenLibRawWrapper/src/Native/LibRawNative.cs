@@ -358,7 +358,7 @@ namespace GalsaFen.LibRawWrapper.Native
 			for (ulong i = 0uL; i < 256; i++)
 			{
 				Pixel4<int> whiteBalanceCoefficient = GetWhiteBalanceCoefficient(i);
-				if (whiteBalanceCoefficient.R != 0 || whiteBalanceCoefficient.G1 != 0 || whiteBalanceCoefficient.G2 != 0 || whiteBalanceCoefficient.R != 0)
+				if (whiteBalanceCoefficient.R != 0 || whiteBalanceCoefficient.G1 != 0 || whiteBalanceCoefficient.G2 != 0 || whiteBalanceCoefficient.B != 0)
 				{
 					result.Add((ExifLightSource)(byte)i, whiteBalanceCoefficient);
 				}
@@ -753,7 +753,10 @@ namespace GalsaFen.LibRawWrapper.Native
 			// The native handler must be cleared before the delegate handle is freed. The reverse
 			// order would leave native code able to call a collected delegate.
 			NativeMethods.libraw_set_progress_handler(m_libraw, IntPtr.Zero, IntPtr.Zero);
-			m_progress_callback.Free();
+			if (m_progress_callback.IsAllocated)
+			{
+				m_progress_callback.Free();
+			}
 			RecycleInternal();
 		}
 
@@ -873,7 +876,7 @@ namespace GalsaFen.LibRawWrapper.Native
 		[Obsolete]
 		public void AdjustSizesInfo()
 		{
-			NativeMethods.libraw_adjust_sizes_info_only(m_libraw);
+			ThrowOnError(NativeMethods.libraw_adjust_sizes_info_only(m_libraw));
 		}
 
 		[Obsolete]

@@ -34,6 +34,7 @@ namespace uCoreServices
                 return null;
 
             string Roll = (string)RegHKLM.GetValue("CurrentHardwareProfileGuid", string.Empty);
+            RegHKLM.Close();
 
             if (string.IsNullOrEmpty(Roll))
                 return null;

@@ -84,7 +84,10 @@ namespace uCoreServices
         #region Retrieving
         public static byte[] GetThumbnail(uint ThumbnailLength, long ThumbnailOffset)
         {
-            return Instance.GetThumbnailInternal(ThumbnailLength, ThumbnailOffset);
+            lock (thumbnailLock)
+            {
+                return Instance.GetThumbnailInternal(ThumbnailLength, ThumbnailOffset);
+            }
         }
 
         public byte[] GetThumbnailInternal(uint ThumbnailLength, long ThumbnailOffset)
@@ -111,6 +114,7 @@ namespace uCoreServices
                 /// image that was supposed to have Thumbnail metadata. To avoid this we might compare Image.Width and Image.Height
                 /// with the actual size of the Thumbnail.
                 Logger.Logger.Append($"GetThumbnail: Failed to read ThumbnailLength: {ThumbnailLength} and ThumbnailOffset {ThumbnailOffset} Length: {Thumbnails.Length}.");
+                return null;
             }
 
             return buf;
@@ -165,6 +169,7 @@ namespace uCoreServices
                 catch (Exception)
                 {
                     Logger.Logger.Append("Failed to copy thumb file from " + source + " to " + target);
+                    Thumbnails = (FileStream)File.Open(source, FileMode.OpenOrCreate, FileAccess.ReadWrite);
                     return false;
                 }
                 #endregion

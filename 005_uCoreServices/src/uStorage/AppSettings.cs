@@ -145,8 +145,10 @@ namespace uStorage
                             Logger.Logger.Append(ac.cq(81454078) + instance.DBRootPath);
                          
                             // Must run right after loading, before any path property is used,
-                            // because it may rewrite the static file names and the root folder.
-                            CheckDBRootPathForCompatibility();                          
+                            // because it may rewrite the static file names and the root folder; a
+                            // pending switch leaves this folder, so the check runs on the new one.
+                            if (string.IsNullOrEmpty(instance.dbPathToSwitch))
+                                CheckDBRootPathForCompatibility();                          
 
                         }
                         else
@@ -174,11 +176,19 @@ namespace uStorage
 
                     // A pending switch is applied and then saved, so it happens only once even if
                     // the application restarts.
-                    if (!string.IsNullOrEmpty(instance.dbPathToSwitch))
+                    try
                     {
-                        instance.SetDBPath(instance.dbPathToSwitch);
-                        instance.dbPathToSwitch = null;
-                        instance.Save();
+                        if (!string.IsNullOrEmpty(instance.dbPathToSwitch))
+                        {
+                            instance.SetDBPath(instance.dbPathToSwitch);
+                            instance.dbPathToSwitch = null;
+                            instance.Save();
+                            CheckDBRootPathForCompatibility();
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.Logger.Append(ac.cq(81453570) + ex.ToString());
                     }
 
                 }

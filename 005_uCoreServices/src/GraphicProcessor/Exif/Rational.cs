@@ -105,9 +105,9 @@ namespace GraphicProcessor.Exif
 
         public string ToString(string separator)
         {
-            // Only a numerator of exactly 10 below its denominator is scaled down, e.g. 10/40
+            // Only a numerator of exactly 10 below a denominator in tens is scaled down, e.g. 10/40
             // prints as 1/4.
-            if (_num < _denom && _num == 10)
+            if (_num < _denom && _num == 10 && _denom % 10 == 0)
             {
                 return string.Format(_format, (_num / 10).ToString() + separator + (_denom / 10).ToString());
             }
@@ -127,12 +127,11 @@ namespace GraphicProcessor.Exif
         }
 
         /// <summary>
-        /// Packs back into the layout the long constructor reads; a negative numerator sign-extends
-        /// into the high bits.
+        /// Packs back into the layout the long constructor reads.
         /// </summary>
         public ulong ToLong()
         {
-            return ((ulong)_denom << 32) | (ulong)_num;
+            return ((ulong)_denom << 32) | (uint)_num;
         }
 
         #endregion Methods

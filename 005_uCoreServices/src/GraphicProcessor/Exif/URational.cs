@@ -90,7 +90,7 @@ namespace GraphicProcessor.Exif
 
         public string ToString(string separator)
         {
-            if (_num < _denom && _num == 10)
+            if (_num < _denom && _num == 10 && _denom % 10 == 0)
             {
                 return string.Format(_format, (_num / 10).ToString() + separator + (_denom / 10).ToString());
             }

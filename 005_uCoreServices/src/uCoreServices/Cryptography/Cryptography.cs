@@ -52,6 +52,7 @@ namespace uCoreServices.Cryptography
         public static string DES_Encrypt(string originalString, string password)
         {
             byte[] key = System.Text.Encoding.UTF8.GetBytes(password);
+            Array.Resize(ref key, 8);
                 
             System.Security.Cryptography.DESCryptoServiceProvider cryptoProvider = new System.Security.Cryptography.DESCryptoServiceProvider();
             MemoryStream memoryStream = new MemoryStream();
@@ -76,6 +77,7 @@ namespace uCoreServices.Cryptography
         public static string DES_Decrypt(string cryptedString, string password)
         {
             byte[] key = System.Text.Encoding.UTF8.GetBytes(password);
+            Array.Resize(ref key, 8);
                 
             System.Security.Cryptography.DESCryptoServiceProvider cryptoProvider = new System.Security.Cryptography.DESCryptoServiceProvider();
             MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(cryptedString));

@@ -242,9 +242,11 @@ namespace uCoreServices.Jobs
             // IsRunning.
             if (GetJobs().Count<Job>((x) => x.IsRunning == true) == 0)
             {
-                // With no job running, GetJobs is empty and Min throws InvalidOperationException
-                // on an empty sequence.
-                return job.Rank == GetJobs().Min<Job>(x => x.Rank);
+                // With no job running, the queued job with the lowest rank starts.
+                lock (mcJobs)
+                {
+                    return job.Rank == mcJobs.Keys.Min<Job>(x => x.Rank);
+                }
             }
             return false;
         }

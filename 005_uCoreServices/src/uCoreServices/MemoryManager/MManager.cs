@@ -189,19 +189,19 @@ namespace uCoreServices.MemoryManager
                     Marshal.FreeHGlobal(kvp.Key);
                     GC.RemoveMemoryPressure(kvp.Value);
                 }
+
+                DumpMap();
+
+                // The count is read after the frees but before Clear, so the log reports the total
+                // size released.
+                if (mcBYTESAllocatedPermanently.Count > 0)
+                {
+                    Logger.Logger.Append($"ReleaseResources, released:{mcBYTESAllocatedPermanently.Values.Sum(num => num)}");
+                }
+
+                // Alle aus der liste entfernen
+                mcBYTESAllocatedPermanently.Clear();
             }
-
-            DumpMap();
-
-            // The count is read after the frees but before Clear, so the log reports the total
-            // size released.
-            if (mcBYTESAllocatedPermanently.Count > 0)
-            {
-                Logger.Logger.Append($"ReleaseResources, released:{mcBYTESAllocatedPermanently.Values.Sum(num => num)}");
-            }
-
-            // Alle aus der liste entfernen
-            mcBYTESAllocatedPermanently.Clear();
         }
     }
 }

@@ -44,6 +44,7 @@ namespace uCoreServices.Server
                 sW.Append((char)c);
                 totalCharacters++;
             }
+            streamResponse.Close();
 
             xmlString = sW.ToString();
             int xPos = xmlString.IndexOf("<update version=\"");
@@ -143,6 +144,7 @@ namespace uCoreServices.Server
         {
             if (this.progressCount != 100)
             {
+                this.fileStream.Close();
                 MessageBox.Show(uPhoto.TR.CalretecUpdate.Update_package_was_not_downloaded_with_success, BasicConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
@@ -181,6 +183,9 @@ namespace uCoreServices.Server
                         uCoreServices.Logger.Logger.Append("Skipped update package entry outside of extraction folder: " + zipEntry.Name);
                         continue;
                     }
+
+                    Directory.CreateDirectory(Path.GetDirectoryName(entryPath));
+                    if (zipEntry.IsDirectory) continue;
 
                     using (FileStream fileStream = File.Create(entryPath))
                     {

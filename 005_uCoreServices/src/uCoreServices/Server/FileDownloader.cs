@@ -55,6 +55,7 @@ namespace uCoreServices.Server
             this.completedelegate = completedelegate;
 
             DoFileDownload(this, null);
+            if (completedelegate != null) { completedelegate(this, EventArgs.Empty); }
         }
 
         private void DoFileDownload(object sender, DoWorkEventArgs e)

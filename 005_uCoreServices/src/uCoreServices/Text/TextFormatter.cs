@@ -105,11 +105,11 @@ namespace uCoreServices.Text
 
             if (from != DateTime.MinValue && to != DateTime.MinValue)
             {
-                if (from.Month == to.Month && from.Day == 1 && to.Day == gCalendar.GetDaysInMonth(to.Year, to.Month))
+                if (from.Year == to.Year && from.Month == to.Month && from.Day == 1 && to.Day == gCalendar.GetDaysInMonth(to.Year, to.Month))
                 {
                     range = string.Format("{0} {1}", cInfo.DateTimeFormat.GetMonthName(from.Month), from.Year);
                 }
-                else if (from.Month == 1 && from.Day == 1 && to.Day == 31 && to.Month == 12)
+                else if (from.Year == to.Year && from.Month == 1 && from.Day == 1 && to.Day == 31 && to.Month == 12)
                 {
                     range = string.Format("{0}", from.Year);
                 }

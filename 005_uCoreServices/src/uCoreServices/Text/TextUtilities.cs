@@ -27,7 +27,7 @@ namespace uCoreServices.Text
         {
             if (string.IsNullOrEmpty(password))
                 return false;
-            if (!password.Any(IsSymbol) && !password.Any(IsLetter) && !password.Any(IsDigit))
+            if (!password.Any(IsSymbol) || !password.Any(IsLetter) || !password.Any(IsDigit))
                 return false;
             if (password.Length < 8 || password.Length > 128)
                 return false;

@@ -117,7 +117,7 @@ namespace Calretec.BusinessLogic.Holidays
             .ToList()
             .ForEach(p => result[p].Date = p.Date);
 
-            return result.Values.ToList();
+            return result.Values.Where(p => p.Items != null).ToList();
         }
     }
 
