@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -72,8 +73,12 @@ namespace Calretec.Tests
         public void ThePresetGroupsFillTheFiltersAndAClickSetsThePreset()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            FilterItem tile;
+            var preview = new Bitmap(4, 4);
             using (var window = OpenPhoto(path))
             {
+                // The photo the filters were sized from is let go.
+                new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
                 var bar = Field<FiltersBar>(window.Editor, "filtersBar");
                 var panel = Field<Panel>(bar, "innerPanel");
                 var groups = Shell(window).ActiveViewModel.PresetManager.Groups;
@@ -99,7 +104,12 @@ namespace Calretec.Tests
                 menu.Close();
                 Assert.DoesNotContain(chosen, panel.Controls.OfType<FilterItem>());
                 Assert.Equal(groups.SelectMany(group => group.Presets), panel.Controls.OfType<FilterItem>().Select(item => item.Tag));
+                tile = panel.Controls.OfType<FilterItem>().First();
+                tile.SetContent(preview, "tile", new Size(4, 4));
             }
+            // Closing the window releases a tile's frame pieces and its preview.
+            Assert.Throws<ArgumentException>(() => Field<Bitmap[]>(tile, "hoverBorders")[0].Width);
+            Assert.Throws<ArgumentException>(() => preview.Width);
             File.Delete(path);
         }
 

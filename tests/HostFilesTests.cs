@@ -59,6 +59,9 @@ namespace Calretec.Tests
             Assert.Equal((DriveKind.Local, Path.GetPathRoot(path), DriveType.Fixed), (item.Parent, item.FullPath, item.DriveKind));
             // Mono gives a dot file the Hidden attribute.
             Assert.True(new FileItem(Write(".hidden.jpg", new byte[1])).IsHidden);
+            // A path with no file yields an empty item.
+            var missing = new FileItem(Path.Combine(dir, "missing.jpg"));
+            Assert.Equal(("missing.jpg", 0L), (missing.Name, missing.Size));
         }
 
         static MetaData_GeneralItem Read(string path, out ExifTag[] tags)

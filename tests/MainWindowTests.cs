@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -6,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Calretec;
+using uPhoto.Controls;
 using Xunit;
 using static Calretec.Tests.Ui;
 
@@ -70,6 +72,9 @@ namespace Calretec.Tests
             Assert.True(settings.GetIsIdentity());
             Click(Field(window.Editor, "buttonApply"));
             Assert.True(window.IsDisposed);
+            // The closed window's tool buttons leave their group.
+            var groups = (Dictionary<int, List<ButtonIOS>>)typeof(ButtonIOS).GetField("groups", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.DoesNotContain(groups[402], button => button.IsDisposed);
             File.Delete(path);
         }
 

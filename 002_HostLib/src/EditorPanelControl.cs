@@ -317,7 +317,7 @@ public sealed class EditorPanelControl : UserControlTR
         {
             // The presets event is static and can be raised off the UI thread, so preview updates
             // are marshalled onto the bar's thread. The IsDisposed check keeps a disposed bar from
-            // receiving the call. The handler is never unsubscribed here.
+            // receiving the call. The handler is unsubscribed at Dispose.
             filtersBar.Invoke(new MethodInvoker(UpdateFilterPreviews));
         }
     }
@@ -966,6 +966,10 @@ public sealed class EditorPanelControl : UserControlTR
         if (disposing && components != null)
         {
             components.Dispose();
+        }
+        if (disposing)
+        {
+            EngineViewModel.OnAfterRefreshPresets -= new EventHandler(onAfterRefreshPresets);
         }
         base.Dispose(disposing);
     }

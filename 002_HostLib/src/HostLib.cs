@@ -319,7 +319,6 @@ public sealed class FileItem : FileEntry
             DirectoryName = info.Directory?.Name ?? string.Empty;
             Name = info.Name;
             Attributes = info.Attributes;
-            Size = info.Length;
             if (ExistsOnDisk(path)) {
                 IsHidden = (Attributes & Delimon.Win32.IO.FileAttributes.Hidden) != 0;
                 Size = info.Length;

@@ -271,7 +271,7 @@ public sealed class PhotoToolbar : UserControlTR
         titleButton.Width = Convert.ToInt32(w1);
         // prevButton moves with the title, so the title width must be set first.
         prevButton.Left = titleButton.Right + DpiScaler.td(16);
-        nextButton.Left = prevButton.Right - 1;
+        nextButton.Left = prevButton.Right + 1;
 
         // All four mode buttons get one common width: the widest of the four captions plus
         // padding. For example, captions measuring 50, 62, 70 and 41 give 70 + DpiScaler.td(32).

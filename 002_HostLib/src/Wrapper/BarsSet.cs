@@ -377,6 +377,11 @@ namespace Wrapper {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing) {
+                foreach (IDisposable owned in new IDisposable[] { _borderLightPen, _borderDarkPen, _delimiterDarkPen, _secondaryFillBrush, _buttonDisabledFillBrush,
+                    _buttonFillBrush, _buttonDisabledPen, _buttonPen, _buttonDimmedPen, _titleFont, _titleFill, _imageAttributes })
+                    owned.Dispose();
+            }
             base.Dispose(disposing);
         }
 

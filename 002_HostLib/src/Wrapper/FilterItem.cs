@@ -294,6 +294,11 @@ namespace Wrapper
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                Array.ForEach(this.hoverBorders, border => border.Dispose());
+                this.ClearPreviewImage();
+            }
             base.Dispose(disposing);
         }
 

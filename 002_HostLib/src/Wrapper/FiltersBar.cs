@@ -170,9 +170,8 @@ namespace Wrapper
         {
             System.Drawing.Size originalSize;
             FileItem source = new FileItem(fileName);
+            using (System.IO.Stream firstStream = FileUtilities.OpenForReading(source))
             {
-                System.IO.Stream firstStream = FileUtilities.OpenForReading(source);
-
                 MetaData_GeneralItem data;
                 ExifTag[] raw;
                 GraphicProcessor.Metadata.Metadata.ReadImageMetadata(source, firstStream, out data, out raw);
@@ -191,7 +190,7 @@ namespace Wrapper
 
             this.AdjustImageSize(originalSize);
 
-            this.borderHeight = this.imageThumbnailSize.Height + DpiScaler.td(26);
+            this.borderHeight = this.imageThumbnailSize.Height + DpiScaler.td(30);
 
             // Items are created only on the first load; later calls update only the size fields.
             if (this.cataLogs == null)
@@ -256,7 +255,7 @@ namespace Wrapper
                     int offsetLeft = (itemFilter % 2) * this.effectiveWidth;
 
                     filterItem.Location = new System.Drawing.Point(offsetLeft, itemTop);
-                    filterItem.Size = new System.Drawing.Size(this.effectiveWidth, this.imageThumbnailSize.Height + DpiScaler.td(30));
+                    filterItem.Size = new System.Drawing.Size(this.effectiveWidth, this.imageThumbnailSize.Height + DpiScaler.td(26));
                     filterItem.Tag = filter;
 
                     filterItem.AddChosenHandler(OnFilterItemSelected);
@@ -273,7 +272,7 @@ namespace Wrapper
                     itemFilter++;
                 }
 
-                itemTop += DpiScaler.td(16);
+                itemTop += DpiScaler.td(20);
             }
 
             this.innerPanel.Height = itemTop;
@@ -435,6 +434,11 @@ namespace Wrapper
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                this.captionFont.Dispose();
+                this.captionBrush.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -243,8 +243,7 @@ namespace uPhoto.Controls
 
         /// <summary>
         /// Moves this button from its current group list to the new one, creating the list on first
-        /// use. Buttons are never removed from the dictionary, so a disposed button stays
-        /// referenced until it joins another group.
+        /// use. A disposed button leaves its group list (Dispose).
         /// </summary>
         private void JoinGroup(int value)
         {
@@ -255,6 +254,13 @@ namespace uPhoto.Controls
             groups[value].Add(this);
 
             groupKey = value;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && groups.ContainsKey(groupKey))
+                groups[groupKey].Remove(this);
+            base.Dispose(disposing);
         }
 
         private static void ResetGroup(int groupId)
@@ -566,10 +572,10 @@ namespace uPhoto.Controls
         protected override void OnMouseLeave(EventArgs e)
         {
             hovered = false;
-            Refresh();
-            // Hover is cleared and repainted before the state changes, so a Pressed button that
-            // loses the mouse drops to Normal without its own repaint.
+            // Hover and a Pressed look are both cleared before the repaint, so a Pressed button
+            // that loses the mouse is drawn Normal.
             if (State != ButtonState.Checked) State = ButtonState.Normal;
+            Refresh();
             base.OnMouseLeave(e);
         }
 

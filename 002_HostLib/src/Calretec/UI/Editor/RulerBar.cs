@@ -352,9 +352,13 @@ namespace Calretec.UI.Editor
             // the fade-out.
             exited = true;
             await Task.Run(new Action(FadeOut));
-            HotTrack = false;
-            hotTrackAlpha = 0;
-            MouseDowning = false;
+            // A re-entry during the fade keeps the highlight it turned on.
+            if (exited)
+            {
+                HotTrack = false;
+                hotTrackAlpha = 0;
+                MouseDowning = false;
+            }
             Refresh();
             base.OnMouseLeave(e);
         }
@@ -430,6 +434,8 @@ namespace Calretec.UI.Editor
         {
             for (int i = 0; i < 4; i++)
             {
+                if (exited == false)
+                    break;
                 // Alpha steps 192, 128, 64, 0 at 75 ms each.
                 hotTrackAlpha = 255 - ((64 * (i + 1)) - 1);
                 RequestRepaint();
